@@ -1,0 +1,51 @@
+using System;
+using System.Windows.Forms;
+
+namespace LanroNo {
+	public partial class FormGraphSettings:Form {
+        public FormGraphSettings() {
+			InitializeComponent();
+		}
+
+        /// <summary>
+        /// Loads the spinners from the public fields, which the caller sets before showing the
+        /// dialog. TimeSpan.Hours leaves out whole days, so a 25-hour span loads as 1 hour.
+        /// </summary>
+        private void FormGraphSettings_Load(object sender, EventArgs e) {
+            numLegendXSpanH.Value=(decimal)LegendXSpan.Hours;
+            numLegendXSpanM.Value=(decimal)LegendXSpan.Minutes;
+            numLegendXSpanS.Value=(decimal)LegendXSpan.Seconds;
+
+            numLegendXMajorTickH.Value=(decimal)LegendXMajorTick.Hours;
+            numLegendXMajorTickM.Value=(decimal)LegendXMajorTick.Minutes;
+            numLegendXMajorTickS.Value=(decimal)LegendXMajorTick.Seconds;
+
+            numLegendXMinorTickH.Value=(decimal)LegendXMinorTick.Hours;
+            numLegendXMinorTickM.Value=(decimal)LegendXMinorTick.Minutes;
+            numLegendXMinorTickS.Value=(decimal)LegendXMinorTick.Seconds;
+
+            checkLegendXShowElapsed.Checked=LegendXShowElapsed;
+            checkLegendXAutoscales.Checked=LegendXAutoscales;
+        }
+
+        /// <summary>
+        /// Fields change only here, so Cancel leaves the caller's values untouched. Setting
+        /// DialogResult closes the modal dialog.
+        /// </summary>
+        private void butOK_Click(object sender, EventArgs e) {
+            LegendXSpan=new TimeSpan((int)numLegendXSpanH.Value,(int)numLegendXSpanM.Value,(int)numLegendXSpanS.Value);
+            LegendXMajorTick=new TimeSpan((int)numLegendXMajorTickH.Value,(int)numLegendXMajorTickM.Value,(int)numLegendXMajorTickS.Value);
+            LegendXMinorTick=new TimeSpan((int)numLegendXMinorTickH.Value,(int)numLegendXMinorTickM.Value,(int)numLegendXMinorTickS.Value);
+            LegendXShowElapsed=checkLegendXShowElapsed.Checked;
+            LegendXAutoscales=checkLegendXAutoscales.Checked;
+			DialogResult=DialogResult.OK;
+        }
+
+        private void butCancel_Click(object sender, EventArgs e) {
+			DialogResult=DialogResult.Cancel;
+        }
+
+
+
+	}
+}
