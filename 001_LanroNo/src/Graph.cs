@@ -581,6 +581,9 @@ namespace LanroNo{
                 _isDraggingGraph = true;
                 _timeOriginMouseDown = _timeOrigin;
             }
+            else {
+                OnSettingsClick(new SettingsClickEventArgs(e.Location));
+            }
 		}
 
 		protected void OnSettingsClick(SettingsClickEventArgs args) {

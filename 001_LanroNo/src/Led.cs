@@ -148,10 +148,4 @@ namespace LanroNo
           this.Invalidate();
         }
     }
-
-    public enum EnumLedStyle
-    {
-        Rectangular,
-        Round,
-    }
 }

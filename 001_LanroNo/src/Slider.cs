@@ -31,6 +31,7 @@ namespace LanroNo {
 		private double alertHigh;
 		private double alertLow;
 		private bool showReverse;
+		private bool isBigButton;
 
 		private int _xbar;
 		private const int _wTick=6;
@@ -293,6 +294,20 @@ namespace LanroNo {
 					_paddingBot=9;
 				}
 				RecalcLayoutVariables();
+				Invalidate();
+			}
+		}
+
+		///<summary>Draws the sliding grab a third of the slider's width, wide enough to take with a finger.</summary>
+		[System.ComponentModel.Category("Misc")]
+		[System.ComponentModel.Description("Draws the sliding grab a third of the slider's width, wide enough to take with a finger.")]
+		[System.ComponentModel.DefaultValue(false)]
+		public bool IsBigButton{
+			get{
+				return isBigButton;
+			}
+			set{
+				isBigButton=value;
 				Invalidate();
 			}
 		}
@@ -564,6 +579,9 @@ namespace LanroNo {
 		private GraphicsPath GetPathSliderGrab(){
 			int rightSide=Width-1;
 			int wGrab=6;//width of the sliding grab
+			if(isBigButton) {
+				wGrab=Width/3;//wide enough to take with a finger
+			}
 			GraphicsPath path=new GraphicsPath();
 			float sliderY=GetSliderY();
 			path.AddLine(rightSide,sliderY-8,rightSide-wGrab,sliderY-8);

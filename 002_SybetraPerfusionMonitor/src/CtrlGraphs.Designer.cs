@@ -726,8 +726,8 @@ namespace SybetraPerfusionMonitor
       this.graphSlideTemp.PlotToUseForSpan = 0;
       this.graphSlideTemp.Size = new System.Drawing.Size(664, 200);
       this.graphSlideTemp.SliderWidth = 45;
-      this.graphSlideTemp.SoundAlertHigh = LanroNo.SliderSound.HighBeep;
-      this.graphSlideTemp.SoundAlertLow = LanroNo.SliderSound.LowBeep;
+      this.graphSlideTemp.SoundAlertHigh = LanroNo.SliderSound.TempHigh;
+      this.graphSlideTemp.SoundAlertLow = LanroNo.SliderSound.TempLow;
       this.graphSlideTemp.TabIndex = 180;
       // 
       // butLegends
@@ -825,7 +825,7 @@ namespace SybetraPerfusionMonitor
       this.slideTestPressure.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
       this.slideTestPressure.DecimalPlaces = 1;
       this.slideTestPressure.ForeColor = System.Drawing.Color.LightSteelBlue;
-      this.slideTestPressure.InteractionMode = LanroNo.SliderInteractionMode.Control;
+      this.slideTestPressure.InteractionMode = LanroNo.SliderInteractionMode.Drag;
       this.slideTestPressure.Location = new System.Drawing.Point(1731, 197);
       this.slideTestPressure.MajorTickInterval = 50D;
       this.slideTestPressure.MinorTickInterval = 10D;
@@ -887,7 +887,7 @@ namespace SybetraPerfusionMonitor
       this.graphSlidePressure.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(5)))), ((int)(((byte)(10)))), ((int)(((byte)(30)))));
       this.graphSlidePressure.ColorBackGraph = System.Drawing.Color.FromArgb(((int)(((byte)(5)))), ((int)(((byte)(10)))), ((int)(((byte)(30)))));
       this.graphSlidePressure.DecimalPlaces = 1;
-      this.graphSlidePressure.InteractionMode = LanroNo.SliderInteractionMode.Bug;
+      this.graphSlidePressure.InteractionMode = LanroNo.SliderInteractionMode.IndicatorBug;
       this.graphSlidePressure.LegendXElapsedOrigin = new System.DateTime(((long)(0)));
       this.graphSlidePressure.LegendXMajorTick = System.TimeSpan.Parse("00:00:10");
       this.graphSlidePressure.LegendXMinorTick = System.TimeSpan.Parse("00:00:10");
@@ -901,8 +901,8 @@ namespace SybetraPerfusionMonitor
       this.graphSlidePressure.PlotToUseForSpan = 0;
       this.graphSlidePressure.Size = new System.Drawing.Size(664, 200);
       this.graphSlidePressure.SliderWidth = 45;
-      this.graphSlidePressure.SoundAlertHigh = LanroNo.SliderSound.HighAlarm;
-      this.graphSlidePressure.SoundAlertLow = LanroNo.SliderSound.LowAlarm;
+      this.graphSlidePressure.SoundAlertHigh = LanroNo.SliderSound.PressureHigh;
+      this.graphSlidePressure.SoundAlertLow = LanroNo.SliderSound.PressureLow;
       this.graphSlidePressure.TabIndex = 181;
       this.graphSlidePressure.ValueBug = 100D;
       this.graphSlidePressure.ValueSlider = 200D;

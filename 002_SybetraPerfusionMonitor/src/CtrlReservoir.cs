@@ -162,7 +162,7 @@ namespace SybetraPerfusionMonitor
             | System.Windows.Forms.AnchorStyles.Right)));
             this.slider1.DecimalPlaces = 2;
             this.slider1.ForeColor = System.Drawing.Color.Gainsboro;
-            this.slider1.InteractionMode = LanroNo.SliderInteractionMode.BugOnly;
+            this.slider1.InteractionMode = LanroNo.SliderInteractionMode.IndicatorBug;
             this.slider1.Location = new System.Drawing.Point(60, 25);
             this.slider1.MajorTickInterval = 1D;
             this.slider1.MinorTickInterval = 0.5D;

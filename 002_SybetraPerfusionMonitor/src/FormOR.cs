@@ -584,10 +584,10 @@ namespace SybetraPerfusionMonitor
 				}
 			}
 			if(_DataInPress.Count>1) {
-				// Channel 1 is converted even when isManual is true. A manual call reuses the list
-				// already converted by the last read, so this converts it a second time.
-				_DataInPress[1]=FormCalibratePress.ConvertMvToMmhg(_DataInPress[1]*1000);
+				// As for channel 0, only a sensor reading is converted: a manual call reuses the
+				// list that already holds mmHg.
 				if(!isManual) {
+					_DataInPress[1]=FormCalibratePress.ConvertMvToMmhg(_DataInPress[1]*1000);
 					_RecentPointsPress[1].Add(_DataInPress[1]);
 				}
 			}
@@ -704,12 +704,13 @@ namespace SybetraPerfusionMonitor
 			// The timestamp is written to minute precision, once in each of the three header date
 			// columns.
 			string numbers=DateTime.Now.ToString("yyyy-MM-dd")+","+DateTime.Now.ToString("HH:mm")+","+DateTime.Now.ToString("yyyy-MM-dd HH:mm")+",";
-			// A temperature channel with no samples writes nothing, not even its comma, so later
-			// columns move left of their headers.
+			// A temperature channel with no samples writes an empty column, so later columns stay
+			// under their headers.
 			for(int i=0;i<ChannelAssignments.ListChannelsTemperature.Count;i++) {
 				if(_RecentPointsTemp[i].Count>0) {
-					numbers+=_RecentPointsTemp[i].Average().ToString("f"+gph.graphSlideTemp.DecimalPlaces.ToString())+",";
+					numbers+=_RecentPointsTemp[i].Average().ToString("f"+gph.graphSlideTemp.DecimalPlaces.ToString());
 				}
+				numbers+=",";
 			}
 			if(_DataInPress.Count>0 && _RecentPointsPress[0].Count>0){
 				numbers+=_RecentPointsPress[0].Average().ToString("f1")+",";
@@ -1634,7 +1635,7 @@ namespace SybetraPerfusionMonitor
 			this.sliderFlow.DecimalPlaces=3;
 			this.sliderFlow.Font=new System.Drawing.Font("Microsoft Sans Serif",8.25F,System.Drawing.FontStyle.Regular,System.Drawing.GraphicsUnit.Point,((byte)(0)));
 			this.sliderFlow.ForeColor=System.Drawing.Color.Lime;
-			this.sliderFlow.InteractionMode=LanroNo.SliderInteractionMode.UpDownByDrag;
+			this.sliderFlow.InteractionMode=LanroNo.SliderInteractionMode.Drag;
 			this.sliderFlow.IsBigButton=true;
 			this.sliderFlow.Location=new System.Drawing.Point(1699,245);
 			this.sliderFlow.MajorTickInterval=0.5D;
@@ -1654,7 +1655,7 @@ namespace SybetraPerfusionMonitor
 			this.sliderConc.DecimalPlaces=2;
 			this.sliderConc.Font=new System.Drawing.Font("Microsoft Sans Serif",8.25F,System.Drawing.FontStyle.Regular,System.Drawing.GraphicsUnit.Point,((byte)(0)));
 			this.sliderConc.ForeColor=System.Drawing.Color.Magenta;
-			this.sliderConc.InteractionMode=LanroNo.SliderInteractionMode.UpDownByDrag;
+			this.sliderConc.InteractionMode=LanroNo.SliderInteractionMode.Drag;
 			this.sliderConc.IsBigButton=true;
 			this.sliderConc.Location=new System.Drawing.Point(1813,245);
 			this.sliderConc.MajorTickInterval=10D;

@@ -34,7 +34,7 @@ namespace SybetraPerfusionMonitor {
             this.sliderRPM.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.sliderRPM.InteractionMode = LanroNo.SliderInteractionMode.Snap;
+            this.sliderRPM.InteractionMode = LanroNo.SliderInteractionMode.Drag;
             this.sliderRPM.Location = new System.Drawing.Point(4, 3);
             this.sliderRPM.MajorTickInterval = 100D;
             this.sliderRPM.MinorTickInterval = 10D;
