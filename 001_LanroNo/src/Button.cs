@@ -98,7 +98,7 @@ namespace LanroNo {
 			using(GraphicsPath path=GetPathRounded(rect,CornerRadius)) {
 				Brush brushBack;
 				if(BtnStyle==enumType.XPStyle.Silver) {
-					brushBack=new LinearGradientBrush(new RectangleF(0,0,Width,Height+1),Color.White,Color.Silver,LinearGradientMode.Vertical);
+					brushBack=new LinearGradientBrush(new RectangleF(0,0,Width,Height+1),ControlPaint.Light(BackColor),BackColor,LinearGradientMode.Vertical);
 				}
 				else if(BtnStyle==enumType.XPStyle.Flat) {
 					brushBack=new SolidBrush(BackColor);

@@ -15,8 +15,6 @@ namespace SybetraPerfusionMonitor {
 		/// <summary>The ramp as real times and %CPA, in time order. Null until a ramp is set up, and
 		/// set back to null when the dialog is OKed with no steps.</summary>
 		public static List<GraphPoint> ListGraphPointsRamp=null;
-		/// <summary>Minutes are capped at about a week, which also keeps DateTime.AddMinutes in range.</summary>
-		private const double _MinutesMax=10000;
 		private LanroNo.Button butCancel;
 		private LanroNo.Button butOK;
 		private Label labelInstructions;
@@ -65,18 +63,9 @@ namespace SybetraPerfusionMonitor {
 					MessageBox.Show("Line "+(i+1)+" should be minutes,%CPA, for example 10,20:\r\n"+lines[i]);
 					return;
 				}
-				// Written as !(in range) so that NaN fails too.
-				if(!(minutes>=0 && minutes<=_MinutesMax)) {
-					MessageBox.Show("Line "+(i+1)+": minutes must be between 0 and "+_MinutesMax+".");
-					return;
-				}
 				// FormOR's GetRampVal walks the points in order, so time must not go backwards.
 				if(listMinutes.Count>0 && minutes<listMinutes[listMinutes.Count-1]) {
 					MessageBox.Show("Line "+(i+1)+": minutes must not be less than the line before.");
-					return;
-				}
-				if(!(percent>=0 && percent<=100)) {
-					MessageBox.Show("Line "+(i+1)+": %CPA must be between 0 and 100.");
 					return;
 				}
 				listMinutes.Add(minutes);
