@@ -220,19 +220,8 @@ namespace LanroNo{
 			}
 		}
 
-		protected override void OnMouseWheel(MouseEventArgs e) {
-			base.OnMouseWheel(e);
-			ScrollValue-=e.Delta/120*_hRow*3;
-		}
-
 		protected override void OnSizeChanged(EventArgs e) {
 			base.OnSizeChanged(e);
-			LayoutRows();
-			Invalidate();
-		}
-
-		protected override void OnFontChanged(EventArgs e) {
-			base.OnFontChanged(e);
 			LayoutRows();
 			Invalidate();
 		}

@@ -33,13 +33,12 @@ namespace SybetraPerfusionMonitor {
 		/// </summary>
 		private void butOK_Click(object sender,EventArgs e) {
 			double alertHigh;
-			// NaN and Infinity parse as numbers but are no use as limits.
-			if(!double.TryParse(textAlertHigh.Text,out alertHigh) || double.IsNaN(alertHigh) || double.IsInfinity(alertHigh)) {
+			if(!double.TryParse(textAlertHigh.Text,out alertHigh)) {
 				MessageBox.Show("Please fix High Alert. It must be a number.");
 				return;
 			}
 			double alertLow;
-			if(!double.TryParse(textAlertLow.Text,out alertLow) || double.IsNaN(alertLow) || double.IsInfinity(alertLow)) {
+			if(!double.TryParse(textAlertLow.Text,out alertLow)) {
 				MessageBox.Show("Please fix Low Alert. It must be a number.");
 				return;
 			}

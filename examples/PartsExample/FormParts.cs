@@ -107,6 +107,8 @@ namespace PartsExample {
 			form.LegendXSpan=_GraphSpan;
 			form.LegendXMajorTick=_GraphMajorTick;
 			form.LegendXMinorTick=_GraphMinorTick;
+			form.LegendXShowElapsed=_GraphShowElapsed;
+			form.LegendXAutoscales=_GraphAutoscales;
 			form.InteractionMode=SliderInteractionMode.IndicatorBug;
 			form.AlertsEnabled=true;
 			form.AlertHigh=_SlideAlertHigh;
@@ -140,7 +142,7 @@ namespace PartsExample {
 			if(_FormGraphs==null) {
 				_FormGraphs=new FormGraphs();
 				_FormGraphs.StartPosition=FormStartPosition.Manual;
-				_FormGraphs.Bounds=new Rectangle(Right+10,Top,900,520);
+				_FormGraphs.Bounds=new Rectangle(Left,Bottom+10,900,480);
 				_FormGraphs.gph.PressureAlertHigh=120;
 				_FormGraphs.gph.PressureAlertLow=40;
 				_FormGraphs.Resize+=new EventHandler(formGraphs_Changed);
