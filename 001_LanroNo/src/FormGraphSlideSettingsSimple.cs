@@ -48,7 +48,8 @@ namespace LanroNo {
 		/// <summary>
 		/// Minimum is set before Maximum and both before Value. A Value outside the current range
 		/// throws, and the default range is 0 to 100. For example, a range of 200 to 500 would
-		/// reject an alert of 300 before the bounds change.
+		/// reject an alert of 300 before the bounds change. The range also takes in an alert set
+		/// outside the scale (by the pressure setup, or a scale changed later).
 		/// </summary>
 		private void FormGraphSettings_Load(object sender,EventArgs e){
 			if(AlertsEnabled) {
@@ -56,10 +57,10 @@ namespace LanroNo {
 				// precision.
 				numAlertHigh.DecimalPlaces=DecimalPlaces;
 				numAlertLow.DecimalPlaces=DecimalPlaces;
-				numAlertHigh.Minimum=(decimal)LegendYMinimum;
-				numAlertLow.Minimum=(decimal)LegendYMinimum;
-				numAlertHigh.Maximum=(decimal)LegendYMaximum;
-				numAlertLow.Maximum=(decimal)LegendYMaximum;
+				numAlertHigh.Minimum=(decimal)Math.Min(LegendYMinimum,Math.Min(AlertHigh,AlertLow));
+				numAlertLow.Minimum=numAlertHigh.Minimum;
+				numAlertHigh.Maximum=(decimal)Math.Max(LegendYMaximum,Math.Max(AlertHigh,AlertLow));
+				numAlertLow.Maximum=numAlertHigh.Maximum;
 				numAlertHigh.Value=(decimal)AlertHigh;
 				numAlertLow.Value=(decimal)AlertLow;
 			}

@@ -636,7 +636,6 @@ namespace LanroNo {
 		/// tick drawing and ConvertYtoValueSlider both check for these cases.
 		/// </summary>
 		private void RecalcLayoutVariables(){
-			Graphics g=CreateGraphics();
 			_xbar=0;
 			float pixelHeight=Height-_paddingBot-_paddingTop;
 			double valueInterval=rangeMaximum-rangeMinimum;
@@ -646,8 +645,6 @@ namespace LanroNo {
 			else {
 				_oneInterval=pixelHeight/(float)valueInterval;
 			}
-			g.Dispose();
-			g=null;
 		}
 
 		protected override void OnMouseDown(MouseEventArgs e) {
