@@ -30,6 +30,8 @@ namespace SybetraPerfusionMonitor
 		private AnalogMultiChannelWriter _WriterOutPumps;
 		private DateTime _DtStart;
 		private DateTime _DateTimeLastTemperature;
+		///<summary>Set when the startup screen is quit: Mono still raises Shown after Load closes the form.</summary>
+		private bool _IsStartupCancelled;
 		#endregion Fields
 
 		#region Fields - resize/move
@@ -117,6 +119,7 @@ namespace SybetraPerfusionMonitor
 			formStartup.CtrlGraphs=gph;
 			formStartup.ShowDialog();
 			if(formStartup.DialogResult!=DialogResult.OK) {
+				_IsStartupCancelled=true;
 				Close();
 				return;
 			}
@@ -179,6 +182,9 @@ namespace SybetraPerfusionMonitor
 
 
 		private void FormOR_Shown(object sender,EventArgs e) {
+			if(_IsStartupCancelled) {
+				return;
+			}
 			this.Cursor=Cursors.WaitCursor;
 			gph.graphSlideTemp.ClearPoints();
 			gph.graphSlidePressure.ClearPoints();

@@ -82,7 +82,7 @@ namespace SybetraPerfusionMonitor.Tests {
 			Pumps.IsSupplyOn=false;
 		}
 
-		///<summary>Runs action; every form that opens meanwhile (a dialog or a message box) is handed to answer, once.</summary>
+		///<summary>Runs action; every form that opens meanwhile (a dialog or a message box) is handed to answer, once. Mono doesn't tick a timer inside its own Tick, so a dialog that answer itself opens needs a RunAnswering of its own.</summary>
 		public static void RunAnswering(Action<Form> answer,Action action) {
 			List<Form> listSeen=new List<Form>();
 			foreach(Form form in Application.OpenForms) {
