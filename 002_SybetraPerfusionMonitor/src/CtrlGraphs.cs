@@ -95,6 +95,9 @@ namespace SybetraPerfusionMonitor
       // The test slider sits on the pressure row and is 11 px shorter than the pressure graph.
       this.slideTestPressure.Height = this.graphPressure.Height - 11;
       this.slideTestPressure.Top = this.graphPressure.Top;
+      // Set here as well, at the left of the digital panels' strip (1731 at width 1909): under Mono
+      // its right anchor is measured again when the lines above set its size in this handler.
+      this.slideTestPressure.Left = this.Width - 178;
       this.graphSlideFlow.Height = this.Height / 4 + 2;
       this.graphFlow.Height = this.Height / 4 + 2;
       this.graphSlideFlow.Top = this.Height / 2 - 2;      

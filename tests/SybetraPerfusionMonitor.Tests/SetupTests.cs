@@ -24,6 +24,7 @@ namespace SybetraPerfusionMonitor.Tests {
 				});
 				Assert.True(FormSetup.IsTestMode);
 				Assert.True(harness.Graphs.slideTestPressure.Visible);
+				Assert.True(harness.Graphs.ClientRectangle.Contains(harness.Graphs.slideTestPressure.Bounds));
 				Assert.Equal(1.0,FormSetup.PumpShoeFlow);
 				Assert.Equal(300,FormSetup.RpmMax);
 				Assert.Equal(50,FormSetup.ConcPercCpa);
