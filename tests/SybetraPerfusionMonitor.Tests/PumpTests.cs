@@ -54,7 +54,7 @@ namespace SybetraPerfusionMonitor.Tests {
 		[Fact]
 		public void SerialPump_StartupSequenceAndSpeedCommandsReachPort() {
 			string config=ProgramHarness.SampleConfig("1, 4, NI 9263,","COM3, 4, NI 9263,");
-			ProcessStartInfo info=new ProcessStartInfo("socat","pty,raw,echo=0,link=COM3 -");
+			ProcessStartInfo info=new ProcessStartInfo("socat","-u pty,raw,echo=0,link=COM3 -");//-u: from the pump port to the output only
 			info.UseShellExecute=false;
 			info.RedirectStandardOutput=true;
 			info.WorkingDirectory=Environment.CurrentDirectory;
@@ -73,9 +73,12 @@ namespace SybetraPerfusionMonitor.Tests {
 					SetSliders(harness,1,40);
 					harness.Get<Slider>("sliderConc").ValueSlider=0;
 					ProgramHarness.Call(harness.FormOR,"sliderFlow_SliderChangeCommitted",null,EventArgs.Empty);
-					Thread.Sleep(500);
+				}
+				//closing the program closes the port, and socat ends after it
+				if(!socat.WaitForExit(2000)) {
 					socat.Kill();
 				}
+				socat.WaitForExit();
 			}
 			string text=received.ToString().Replace("\r","");
 			Assert.StartsWith("@1|1~1|0J|0L|1S000000|2S000000|1I|2I|",text);
