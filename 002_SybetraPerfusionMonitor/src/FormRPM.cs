@@ -19,6 +19,12 @@ namespace SybetraPerfusionMonitor {
 
             // RPM form size
             this.Size = new Size(60, 395);
+            // Laid out again from this client size, as the designer does at 44x356: under Mono the
+            // anchors keep the autoscaled designer size, widened to Mono's minimum tool window width.
+            butCancel.Top = ClientSize.Height - butCancel.Height - 1;
+            butOK.Top = butCancel.Top - butOK.Height - 3;
+            textRPM.Top = butOK.Top - textRPM.Height - 3;
+            sliderRPM.Bounds = new Rectangle(4, 3, ClientSize.Width - 7, textRPM.Top - 8);
         }
 
         // ================================

@@ -34,12 +34,19 @@ namespace SybetraPerfusionMonitor.Tests {
 		}
 
 		[Fact]
-		public void FormRPM_OkRoundsSlider_CancelKeepsRPM() {
+		public void FormRPM_SliderPressShowsRPM_OkRoundsSlider_CancelKeepsRPM() {
 			using(FormRPM form=new FormRPM()) {
 				form.RPM=12;
 				CallProtected(form,typeof(FormRPM),"FormRPM_Load",form,EventArgs.Empty);
 				Slider slider=form.Controls.OfType<Slider>().Single();
 				Assert.Equal(12,slider.ValueSlider);
+				// A press half way up the dialog's column lands on the slider's scale, and Cancel shows whole.
+				System.Drawing.Point press=new System.Drawing.Point(form.ClientSize.Width/2,slider.Top+slider.Height/2);
+				Assert.Same(slider,form.GetChildAtPoint(press));
+				CallProtected(slider,typeof(Slider),"OnMouseDown",new MouseEventArgs(MouseButtons.Left,1,press.X-slider.Left,press.Y-slider.Top,0));
+				Assert.InRange(slider.ValueSlider,250,350);
+				Assert.Equal(slider.ValueSlider.ToString("f0"),form.Controls.OfType<TextBox>().Single().Text);
+				Assert.InRange(form.Controls.OfType<LanroNo.Button>().Max(button => button.Bottom),0,form.ClientSize.Height);
 				slider.ValueSlider=37.6;
 				CallProtected(form,typeof(FormRPM),"butCancel_Click",form,EventArgs.Empty);
 				Assert.Equal(DialogResult.Cancel,form.DialogResult);
