@@ -160,6 +160,7 @@ namespace LanroNo {
             brushPerimeter.Dispose();
             brushBackColor.Dispose();
             brushColorParent.Dispose();
+            gradientBrushTop.Dispose();
 
         }
     }

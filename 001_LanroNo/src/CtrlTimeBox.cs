@@ -104,6 +104,8 @@ namespace LanroNo {
             fontLarge.Dispose();
             fontMed.Dispose();
             fontPP.Dispose();
+            fontSmall.Dispose();
+            sf.Dispose();
         }
 
         protected override void Dispose(bool disposing) {

@@ -62,14 +62,15 @@ namespace LanroNo {
 			}
 			// Minimum is set before Maximum, and both before Value, because Value outside the
 			// current range throws. A range of 200 to 500 would otherwise reject a saved alert of
-			// 300 against the default 0 to 100.
+			// 300 against the default 0 to 100. The range also takes in a saved alert outside the
+			// slider's range, such as the default 0.
 			if(AlertsEnabled) {
 				numAlertHigh.DecimalPlaces=DecimalPlaces;
 				numAlertLow.DecimalPlaces=DecimalPlaces;
-				numAlertHigh.Minimum=(decimal)RangeMinimum;
-				numAlertLow.Minimum=(decimal)RangeMinimum;
-				numAlertHigh.Maximum=(decimal)RangeMaximum;
-				numAlertLow.Maximum=(decimal)RangeMaximum;
+				numAlertHigh.Minimum=(decimal)Math.Min(RangeMinimum,Math.Min(AlertHigh,AlertLow));
+				numAlertLow.Minimum=numAlertHigh.Minimum;
+				numAlertHigh.Maximum=(decimal)Math.Max(RangeMaximum,Math.Max(AlertHigh,AlertLow));
+				numAlertLow.Maximum=numAlertHigh.Maximum;
 				numAlertHigh.Value=(decimal)AlertHigh;
 				numAlertLow.Value=(decimal)AlertLow;
 			}

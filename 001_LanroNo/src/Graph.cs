@@ -237,8 +237,12 @@ namespace LanroNo{
 			}
 			set {
 				base.ForeColor=value;
-				// A new brush and pen are created on every change, and the previous ones are not
+				// A new brush and pen are created on every change, and the previous ones are
 				// disposed.
+				if(_brushFore!=null) {
+					_brushFore.Dispose();
+					_penFore.Dispose();
+				}
 				_brushFore=new SolidBrush(ForeColor);
 				_penFore=new Pen(ForeColor);
 				Invalidate();
@@ -249,9 +253,12 @@ namespace LanroNo{
 			Graphics g=pe.Graphics;
 			RecalcLayoutVariables(g);
 
-			g.FillRectangle(new SolidBrush(BackColor),0,0,Width,Height);
-			g.FillRectangle(new SolidBrush(colorBackGraph),_rectGraphArea);//Graph background color
-			g.DrawRectangle(new Pen(colorBackGraph),_rectGraphArea);
+			SolidBrush brushBack=new SolidBrush(BackColor);
+			SolidBrush brushBackGraph=new SolidBrush(colorBackGraph);
+			Pen penBackGraph=new Pen(colorBackGraph);
+			g.FillRectangle(brushBack,0,0,Width,Height);
+			g.FillRectangle(brushBackGraph,_rectGraphArea);//Graph background color
+			g.DrawRectangle(penBackGraph,_rectGraphArea);
 
 			DateTime timeStart;
 			timeStart=DateTime.MinValue;
@@ -344,8 +351,8 @@ namespace LanroNo{
 			}
 						
 			//Clear outside graph area
-			g.FillRectangle(new SolidBrush(BackColor),_rectGraphArea.Right+1,_hTopPadding,_wRightPadding+1,_rectGraphArea.Height+1);
-			g.FillRectangle(new SolidBrush(BackColor),-1,0,_rectGraphArea.Left+1,_rectGraphArea.Bottom);
+			g.FillRectangle(brushBack,_rectGraphArea.Right+1,_hTopPadding,_wRightPadding+1,_rectGraphArea.Height+1);
+			g.FillRectangle(brushBack,-1,0,_rectGraphArea.Left+1,_rectGraphArea.Bottom);
 			//Draw a rectangle around graph
 			g.DrawRectangle(_penFore,_rectGraphArea);
 
@@ -382,7 +389,9 @@ namespace LanroNo{
 			//HORIZONTAL---
 			//Majors
 			if(_pixelsPerOneSecX>0 && _legendXMajorTickScaled.TotalSeconds>0) {
-				double tSec=Math.Ceiling(((_timeOrigin.TimeOfDay-timeStart.TimeOfDay).TotalSeconds)/_legendXMajorTickScaled.TotalSeconds);
+				// The labels start from the full DateTime difference, like the loop's bound, so hours
+				// run past 24 in elapsed mode and time of day counts from DateTime.MinValue otherwise.
+				double tSec=Math.Ceiling(((_timeOrigin-timeStart).TotalSeconds)/_legendXMajorTickScaled.TotalSeconds);
 				TimeSpan timeSpanThisLine=TimeSpan.FromSeconds(tSec*_legendXMajorTickScaled.TotalSeconds);
 				// Loops until the offset passes the right edge, origin+timeSpan, both measured
 				// from timeStart.
@@ -461,6 +470,9 @@ namespace LanroNo{
 					timeSpanThisLine+=legendXMinorTick;
 				}
 			}
+			brushBack.Dispose();
+			brushBackGraph.Dispose();
+			penBackGraph.Dispose();
 		}
 		
 		protected override void OnLayout(LayoutEventArgs ea) {
@@ -728,6 +740,8 @@ namespace LanroNo{
 				if(components != null) {
 					components.Dispose();
 				}
+				_brushFore.Dispose();
+				_penFore.Dispose();
 			}
 			base.Dispose( disposing );
 		}

@@ -570,6 +570,7 @@ namespace LanroNo
                 this.LegendYMajorTick = frm.LegendYMajorTick;
                 this.LegendYMinorTick = frm.LegendYMinorTick;
             }
+            frm.Dispose();
             // Marked handled whether the popup was accepted or cancelled.
             e.Handled = true;
         }

@@ -35,6 +35,11 @@ namespace LanroNo {
 				_ListRecentErr=new List<GraphPoint>();
 			}
 			_ListRecentErr.Add(new GraphPoint(	dtDateTimeNow,pIdErr));
+			// Only the newest point that is at least _SecondsDeriv old is used by the derivative
+			// term, so the points before it are dropped.
+			while(_ListRecentErr.Count>1 && _ListRecentErr[1].TimePoint<=dtDateTimeNow.AddSeconds(-_SecondsDeriv)) {
+				_ListRecentErr.RemoveAt(0);
+			}
 			errsum=pIdErr+errsum;					// Sum the error term for integral
 
 			double cvProp=p*pIdErr;								// Calculate the proportional term

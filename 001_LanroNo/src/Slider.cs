@@ -417,7 +417,9 @@ namespace LanroNo {
 
 		protected override void OnPaint(PaintEventArgs pe) {
 			Graphics g=pe.Graphics;
-			g.FillRectangle(new SolidBrush(this.BackColor),0,0,Width,Height);
+			SolidBrush brushBack=new SolidBrush(this.BackColor);
+			g.FillRectangle(brushBack,0,0,Width,Height);
+			brushBack.Dispose();
 			
 			if(showReverse){
 				string s="REVERSE";
@@ -429,6 +431,7 @@ namespace LanroNo {
 						// letters span Height/2-87 to Height/2+93.
 						g.DrawString(s.Substring(i,1),font,brush,5,Height/2-87+30*i);
 					}
+					font.Dispose();
 				}
 			}
 
@@ -478,12 +481,14 @@ namespace LanroNo {
 			}
 			g.SmoothingMode=SmoothingMode.HighQuality;
 			Color colorGrabBg=Color.FromArgb(111,204,221);
+			SolidBrush brushGrabBg=new SolidBrush(colorGrabBg);
 			//bug
 			if(interactionMode==SliderInteractionMode.IndicatorBug) {
 				PointF pt=new PointF(_xbar+2,GetBugY());
 				GraphicsPath path=GetPathBug(pt);
-				g.FillPath(new SolidBrush(colorGrabBg),path);
-				g.DrawPath(new Pen(Color.CadetBlue),path);
+				g.FillPath(brushGrabBg,path);
+				g.DrawPath(Pens.CadetBlue,path);
+				path.Dispose();
 			}
 			//slider
 			GraphicsPath path2=GetPathSlider(g);
@@ -507,14 +512,17 @@ namespace LanroNo {
 					Color.White,Color.DimGray);
 				g.FillPath(brush2,pathGrab);
 				g.DrawPath(Pens.DimGray,pathGrab);
+				brush2.Dispose();
+				pathGrab.Dispose();
 			}
 			//bug
 			if(interactionMode==SliderInteractionMode.IndicatorBug) {
 				if(_mouseIsOnBug || _isDraggingBug) {
 					PointF pt=new PointF(_xbar+2,GetBugY());
 					GraphicsPath pathBugNum=GetPathBugNum(g,pt);
-					g.FillPath(new SolidBrush(colorGrabBg),pathBugNum);
+					g.FillPath(brushGrabBg,pathBugNum);
 					g.DrawPath(Pens.CadetBlue,pathBugNum);
+					pathBugNum.Dispose();
 					string bugstr=valueBug.ToString("f"+decimalPlaces.ToString());
 					float bugHeight=g.MeasureString(bugstr,Font).Height;
 					g.DrawString(bugstr,Font,Brushes.Black,_xbar+5,GetBugY()+1-bugHeight/2);
@@ -524,6 +532,10 @@ namespace LanroNo {
 			if(showSetupArea) {
 				g.DrawImage(LanroNo.Properties.Resources.gear2,_xbar+2,Height-16);
 			}
+			pen.Dispose();
+			brushTick.Dispose();
+			brushGrabBg.Dispose();
+			path2.Dispose();
 		}
 
 		/// <summary>
@@ -670,8 +682,8 @@ namespace LanroNo {
 				return;
 			}
 			// The scale spans y=5 to the top of the bottom padding, and the gear test only covers
-			// the bottom 13 px. In IndicatorBug mode a click only moves the bug, and no commit
-			// event fires until a drag ends.
+			// the bottom 13 px, and only while the gear is shown. In IndicatorBug mode a click
+			// only moves the bug, and no commit event fires until a drag ends.
 			if(HitTestScale(_mouseDownPos)) {
 				if(InteractionMode==SliderInteractionMode.IndicatorBug) {
 					ValueBug=ConvertYtoValueSlider(e.Y);
@@ -721,6 +733,7 @@ namespace LanroNo {
 						}
 					}
 				}
+				form.Dispose();
 			}
 		}
 
@@ -794,8 +807,10 @@ namespace LanroNo {
 			}
 			string allowedChars=System.Text.RegularExpressions.Regex.Replace(numEdit.Text,@"[^\d\.]","");
 			try {
-				// Text that does not parse leaves valueSlider unchanged.
-				valueSlider=Double.Parse(numEdit.Text);
+				// Text that does not parse leaves valueSlider unchanged. A typed value is kept in
+				// range by the setter and committed like a drag.
+				ValueSlider=Double.Parse(numEdit.Text);
+				OnSliderChangeCommitted();
 			}
 			catch {
 			}
@@ -876,7 +891,7 @@ namespace LanroNo {
 		}
 
 		private bool HitTestSettingButton(Point point){
-			if(point.Y<Height-13){
+			if(!showSetupArea || point.Y<Height-13){
 				return false;
 			}
 			return true;

@@ -10,6 +10,10 @@ namespace LanroNo.Tests {
 			public void Press(int x,int y) {
 				OnMouseDown(new MouseEventArgs(MouseButtons.Left,1,x,y,0));
 			}
+
+			public void PaintTo(Graphics g) {
+				OnPaint(new PaintEventArgs(g,ClientRectangle));
+			}
 		}
 
 		private static readonly DateTime _time0=new DateTime(2024,1,1,12,0,0);
@@ -59,6 +63,25 @@ namespace LanroNo.Tests {
 			graph.SettingsClick+=(sender,e) => location=e.Location;
 			graph.Press(x,y);
 			Assert.Equal(isRaised ? new Point(x,y) : (Point?)null,location);
+		}
+
+		///<summary>Time-of-day mode (the default) measures the X labels from DateTime.MinValue; they must start there too, or a paint draws labels for 2000 years of ticks.</summary>
+		[Fact]
+		public void Paint_TimeOfDayMode_Ends() {
+			System.Threading.Thread paint=new System.Threading.Thread(() => {
+				TestGraph graph=new TestGraph();
+				graph.Size=new Size(400,250);
+				graph.AddPlot("Pressure",Color.Red);
+				graph.AddPoint("Pressure",new GraphPoint(DateTime.Now.AddMinutes(-1),10));
+				graph.AddPoint("Pressure",new GraphPoint(DateTime.Now,20));
+				using(Bitmap bitmap=new Bitmap(400,250))
+				using(Graphics g=Graphics.FromImage(bitmap)) {
+					graph.PaintTo(g);
+				}
+			});
+			paint.IsBackground=true;//a paint that never ends doesn't keep the test host
+			paint.Start();
+			Assert.True(paint.Join(60000));
 		}
 
 		[Fact]

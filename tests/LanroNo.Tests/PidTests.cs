@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
 using LanroNo;
 using Xunit;
 
@@ -29,6 +32,22 @@ namespace LanroNo.Tests {
 			pid.SetVariables(p,i,0,0,10);
 			Assert.Equal(cv1,pid.ComputeControlVariable(sp1,pv1));
 			Assert.Equal(cv2,pid.ComputeControlVariable(sp2,pv2));
+		}
+
+		///<summary>Only the newest error at least 5 s old feeds the derivative term, so the older ones are dropped and a long run keeps a short list.</summary>
+		[Fact]
+		public void ComputeControlVariable_KeepsOnlyErrorsTheDerivativeUses() {
+			Pid pid=new Pid();
+			pid.SetVariables(0,0,1,-100,100);
+			pid.ComputeControlVariable(5,0);
+			List<GraphPoint> listErr=(List<GraphPoint>)typeof(Pid).GetField("_ListRecentErr",BindingFlags.Instance|BindingFlags.NonPublic).GetValue(pid);
+			DateTime now=DateTime.Now;
+			for(int i=0;i<1000;i++) {
+				listErr.Insert(i,new GraphPoint(now.AddSeconds(-1005+i),5));//the last one 6 s old
+			}
+			//error 2 now and 5 six seconds ago: 1*(2-5)/6
+			Assert.InRange(pid.ComputeControlVariable(2,0),-0.51,-0.49);
+			Assert.Equal(3,listErr.Count);
 		}
 
 		///<summary>After seeding, the next output starts from the seed (clamped to 0..100) plus one integral step of the error, not from the old integral.</summary>

@@ -1,5 +1,7 @@
 using System;
+using System.ComponentModel;
 using System.Reflection;
+using System.Windows.Forms;
 using LanroNo;
 using Xunit;
 
@@ -15,6 +17,32 @@ namespace LanroNo.Tests {
 			slider.ValueBug=value;
 			Assert.Equal(expected,slider.ValueSlider);
 			Assert.Equal(expected,slider.ValueBug);
+		}
+
+		[Fact]
+		public void TypedValue_ClampedToRangeAndCommitted() {
+			Slider slider=new Slider();//range 0..10
+			int countCommitted=0;
+			slider.SliderChangeCommitted+=(sender,e) => countCommitted++;
+			TextBox numEdit=(TextBox)typeof(Slider).GetField("numEdit",BindingFlags.Instance|BindingFlags.NonPublic).GetValue(slider);
+			numEdit.Text="15";
+			typeof(Slider).GetMethod("numEdit_Validating",BindingFlags.Instance|BindingFlags.NonPublic).Invoke(slider,new object[] {numEdit,new CancelEventArgs()});
+			Assert.Equal(10,slider.ValueSlider);
+			Assert.Equal(1,countCommitted);
+		}
+
+		///<summary>The gear's dialog opens with a saved alert outside the slider's range (0, alerts off) and gives it back unchanged.</summary>
+		[Fact]
+		public void SettingsDialog_AlertOutsideRange_OpensAndKeepsIt() {
+			using(FormSliderSettings form=new FormSliderSettings()) {
+				form.AlertsEnabled=true;
+				form.RangeMinimum=10;
+				form.RangeMaximum=50;
+				typeof(FormSliderSettings).GetMethod("FormSliderSettings_Load",BindingFlags.Instance|BindingFlags.NonPublic).Invoke(form,new object[] {form,EventArgs.Empty});
+				typeof(FormSliderSettings).GetMethod("butOK_Click",BindingFlags.Instance|BindingFlags.NonPublic).Invoke(form,new object[] {form,EventArgs.Empty});
+				Assert.Equal(0,form.AlertHigh);
+				Assert.Equal(0,form.AlertLow);
+			}
 		}
 
 		[Fact]
