@@ -123,9 +123,15 @@ namespace SybetraPerfusionMonitor
                 // Critical is tested before Low so that a level below both shows red rather than
                 // orange.
                 if (slider1.ValueSlider < _SetpointCritical)
+                {
+                    br.Dispose();
                     br = new LinearGradientBrush(rf, Color.DarkRed, Color.Red, 270);
+                }
                 else if (slider1.ValueSlider < _SetpointLow)
+                {
+                    br.Dispose();
                     br = new LinearGradientBrush(rf, Color.FromArgb(255, 80, 0), Color.FromArgb(255, 170, 0), 270);
+                }
                 g.FillRectangle(br, rf);
                 br.Dispose();
             }
@@ -171,7 +177,7 @@ namespace SybetraPerfusionMonitor
             this.slider1.ShowSetupArea = false;
             this.slider1.Size = new System.Drawing.Size(39, 283);
             this.slider1.TabIndex = 0;
-            this.slider1.ValueBug = 3D;
+            this.slider1.ValueBug = 4D;
             this.slider1.ValueSlider = 2.5D;
             this.slider1.BugChangeCommitted += new System.EventHandler(this.slider1_BugChangeCommitted);
             // 

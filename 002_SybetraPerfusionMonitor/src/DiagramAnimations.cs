@@ -113,6 +113,10 @@ namespace SybetraPerfusionMonitor {
                     gif.AddFrame(bitmap4);
                 }
             }
+            bitmap1.Dispose();
+            bitmap2.Dispose();
+            bitmap3.Dispose();
+            bitmap4.Dispose();
             bitmap1 = null;
             bitmap2 = null;
             bitmap3 = null;
@@ -229,21 +233,25 @@ namespace SybetraPerfusionMonitor {
         }
 
         private static void DrawTubingVert(Graphics g, float x1, float y1, float y2, Color color) {
+            Pen pen = new Pen(color);
             if (y1 < y2) {
-                g.DrawRectangle(new Pen(color), x1 - _TubingRadius, y1, _TubingRadius * 2, y2 - y1);
+                g.DrawRectangle(pen, x1 - _TubingRadius, y1, _TubingRadius * 2, y2 - y1);
             }
             else {
-                g.DrawRectangle(new Pen(color), x1 - _TubingRadius, y2, _TubingRadius * 2, y1 - y2);
+                g.DrawRectangle(pen, x1 - _TubingRadius, y2, _TubingRadius * 2, y1 - y2);
             }
+            pen.Dispose();
         }
 
         private static void DrawTubingHoriz(Graphics g, float x1, float y1, float x2, Color color) {
+            Pen pen = new Pen(color);
             if (x1 < x2) {
-                g.DrawRectangle(new Pen(color), x1, y1 - _TubingRadius, x2 - x1, _TubingRadius * 2);
+                g.DrawRectangle(pen, x1, y1 - _TubingRadius, x2 - x1, _TubingRadius * 2);
             }
             else {
-                g.DrawRectangle(new Pen(color), x2, y1 - _TubingRadius, x1 - x2, _TubingRadius * 2);
+                g.DrawRectangle(pen, x2, y1 - _TubingRadius, x1 - x2, _TubingRadius * 2);
             }
+            pen.Dispose();
 
         }
 
@@ -255,6 +263,7 @@ namespace SybetraPerfusionMonitor {
             float CenterX = diagramElement.X1;
             float StartY = diagramElement.Y1;
             float EndY = diagramElement.Y2;
+            SolidBrush brush = new SolidBrush(color);
 
             // The reverse flags only swap which end the pulses start from. The tubing outline is
             // drawn the same either way.
@@ -277,14 +286,14 @@ namespace SybetraPerfusionMonitor {
                         // On the first step the tail segment runs from StartY with height ordinal
                         // - _PulseGap, so it grows with the frame. Frame 1 gives a height of -1,
                         // frame 2 gives 0, frame 3 gives 1 and frame 4 gives 2.
-                        g.FillRectangle(new SolidBrush(color), CenterX - _TubingRadius, StartY, _TubingRadius * 2, ordinal - _PulseGap);
-                        g.FillRectangle(new SolidBrush(color), CenterX - _TubingRadius, y + ordinal, _TubingRadius * 2, _PulseW);
+                        g.FillRectangle(brush, CenterX - _TubingRadius, StartY, _TubingRadius * 2, ordinal - _PulseGap);
+                        g.FillRectangle(brush, CenterX - _TubingRadius, y + ordinal, _TubingRadius * 2, _PulseW);
                     }
                     else if (y + ordinal + _PulseW > EndY) {
-                        g.FillRectangle(new SolidBrush(color), CenterX - _TubingRadius, y + ordinal, _TubingRadius * 2, EndY - (y + ordinal));
+                        g.FillRectangle(brush, CenterX - _TubingRadius, y + ordinal, _TubingRadius * 2, EndY - (y + ordinal));
                     }
                     else {
-                        g.FillRectangle(new SolidBrush(color), CenterX - _TubingRadius, y + ordinal, _TubingRadius * 2, _PulseW);
+                        g.FillRectangle(brush, CenterX - _TubingRadius, y + ordinal, _TubingRadius * 2, _PulseW);
                     }
                     // The step is _PulseW + _PulseGap = 4, and ordinal runs 1..4. Across the four
                     // frames each pulse moves forward by one pixel per frame, so the loop looks
@@ -299,27 +308,28 @@ namespace SybetraPerfusionMonitor {
                         // In the reversed direction, rectangles are anchored at their top edge and
                         // grow downward. The "+ 1" shifts each pulse so that it ends on the y
                         // pixel instead of starting there.
-                        g.FillRectangle(new SolidBrush(color), CenterX - _TubingRadius, StartY - (ordinal - _PulseGap) + 1, _TubingRadius * 2, ordinal - _PulseGap);
-                        g.FillRectangle(new SolidBrush(color), CenterX - _TubingRadius, y - ordinal - _PulseW + 1, _TubingRadius * 2, _PulseW);
+                        g.FillRectangle(brush, CenterX - _TubingRadius, StartY - (ordinal - _PulseGap) + 1, _TubingRadius * 2, ordinal - _PulseGap);
+                        g.FillRectangle(brush, CenterX - _TubingRadius, y - ordinal - _PulseW + 1, _TubingRadius * 2, _PulseW);
                     }
                     else if (y - ordinal - _PulseW < EndY) {
                         // The last pulse is clipped at EndY + 1, keeping the same one-pixel shift
                         // as the other reversed pulses.
-                        g.FillRectangle(new SolidBrush(color), CenterX - _TubingRadius, EndY + 1, _TubingRadius * 2, y - ordinal - EndY);
+                        g.FillRectangle(brush, CenterX - _TubingRadius, EndY + 1, _TubingRadius * 2, y - ordinal - EndY);
                     }
                     else {
-                        g.FillRectangle(new SolidBrush(color), CenterX - _TubingRadius, y - ordinal - _PulseW + 1, _TubingRadius * 2, _PulseW);
+                        g.FillRectangle(brush, CenterX - _TubingRadius, y - ordinal - _PulseW + 1, _TubingRadius * 2, _PulseW);
                     }
                     y = y - (_PulseW + _PulseGap);
                 }
             }
-
+            brush.Dispose();
         }
 
         private static void DrawPulsesHoriz(Graphics g, DiagramElement diagramElement, EnumDiagramObjType diagramObjType, int ordinal, Color color) {
             float StartX = diagramElement.X1;
             float CenterY = diagramElement.Y1;
             float EndX = diagramElement.X2;
+            SolidBrush brush = new SolidBrush(color);
 
             if (ReverseWithdrawal && diagramObjType == EnumDiagramObjType.WithdrawalLine) {
                 StartX = diagramElement.X2;
@@ -337,14 +347,14 @@ namespace SybetraPerfusionMonitor {
                     if (x == StartX) {
                         // This is the horizontal counterpart of the vertical tail segment. Its
                         // width is ordinal - _PulseGap, which gives -1..2 over frames 1..4.
-                        g.FillRectangle(new SolidBrush(color), StartX, CenterY - _TubingRadius, ordinal - _PulseGap, _TubingRadius * 2);
-                        g.FillRectangle(new SolidBrush(color), x + ordinal, CenterY - _TubingRadius, _PulseW, _TubingRadius * 2);
+                        g.FillRectangle(brush, StartX, CenterY - _TubingRadius, ordinal - _PulseGap, _TubingRadius * 2);
+                        g.FillRectangle(brush, x + ordinal, CenterY - _TubingRadius, _PulseW, _TubingRadius * 2);
                     }
                     else if (x + ordinal + _PulseW > EndX) {
-                        g.FillRectangle(new SolidBrush(color), x + ordinal, CenterY - _TubingRadius, EndX - (x + ordinal), _TubingRadius * 2);
+                        g.FillRectangle(brush, x + ordinal, CenterY - _TubingRadius, EndX - (x + ordinal), _TubingRadius * 2);
                     }
                     else {
-                        g.FillRectangle(new SolidBrush(color), x + ordinal, CenterY - _TubingRadius, _PulseW, _TubingRadius * 2);
+                        g.FillRectangle(brush, x + ordinal, CenterY - _TubingRadius, _PulseW, _TubingRadius * 2);
                     }
                     // Each step advances 4 pixels, matching the 4-frame cycle of ordinal.
                     x = x + _PulseW + _PulseGap;
@@ -356,19 +366,19 @@ namespace SybetraPerfusionMonitor {
                     if (x == StartX) {
                         // In the leftward case, rectangles grow rightward from x. The "+ 1" makes
                         // each pulse end on the x pixel.
-                        g.FillRectangle(new SolidBrush(color), StartX - (ordinal - _PulseGap) + 1, CenterY - _TubingRadius, ordinal - _PulseGap, _TubingRadius * 2);
-                        g.FillRectangle(new SolidBrush(color), x - ordinal - _PulseW + 1, CenterY - _TubingRadius, _PulseW, _TubingRadius * 2);
+                        g.FillRectangle(brush, StartX - (ordinal - _PulseGap) + 1, CenterY - _TubingRadius, ordinal - _PulseGap, _TubingRadius * 2);
+                        g.FillRectangle(brush, x - ordinal - _PulseW + 1, CenterY - _TubingRadius, _PulseW, _TubingRadius * 2);
                     }
                     else if (x - ordinal - _PulseW < EndX) {
-                        g.FillRectangle(new SolidBrush(color), EndX + 1, CenterY - _TubingRadius, x - ordinal - EndX, _TubingRadius * 2);
+                        g.FillRectangle(brush, EndX + 1, CenterY - _TubingRadius, x - ordinal - EndX, _TubingRadius * 2);
                     }
                     else {
-                        g.FillRectangle(new SolidBrush(color), x - ordinal - _PulseW + 1, CenterY - _TubingRadius, _PulseW, _TubingRadius * 2);
+                        g.FillRectangle(brush, x - ordinal - _PulseW + 1, CenterY - _TubingRadius, _PulseW, _TubingRadius * 2);
                     }
                     x = x - (_PulseW + _PulseGap);
                 }
             }
-
+            brush.Dispose();
         }
 
         private static void DrawArc(Graphics g, DiagramElement diagramElement, Color color) {
@@ -377,12 +387,14 @@ namespace SybetraPerfusionMonitor {
             // 40x40 box. The pen width is 2*2+1 = 5, which matches the tubing width.
             Rectangle rectangle = new Rectangle(diagramElement.X1, diagramElement.Y1, diagramElement.X2 - diagramElement.X1, diagramElement.Y2 - diagramElement.Y1);
             g.DrawArc(pen, rectangle, diagramElement.ArcStart, diagramElement.ArcSweep);
+            pen.Dispose();
 
         }
 
         private static void DrawDiag(Graphics g, DiagramElement diagramElement, Color color) {
             Pen pen = new Pen(color, _TubingRadius * 2 + 1);
             g.DrawLine(pen, diagramElement.X1, diagramElement.Y1, diagramElement.X2, diagramElement.Y2);
+            pen.Dispose();
         }
 
         public static void SetSelected(bool allOn) {

@@ -95,9 +95,14 @@ namespace SybetraPerfusionMonitor  {
 			try{
 				val0=double.Parse(text0.Text);
 				val300=double.Parse(text300.Text);
-				// Both points are limited to 0-80 mV. Nothing here checks that the two differ.
+				// Both points are limited to 0-80 mV, and must differ, as the conversion divides by
+				// their difference.
 				if(val0<0 || val0>80 || val300<0 || val300>80){
 					MessageBox.Show("Numbers must be between 0 and 80 mV.");
+					return;
+				}
+				if(val0==val300){
+					MessageBox.Show("The 0 and 300 mmHg points must differ.");
 					return;
 				}
 			}catch{
@@ -148,6 +153,10 @@ namespace SybetraPerfusionMonitor  {
 				val300=double.Parse(text300.Text);
 				if(val0<0 || val0>80 || val300<0 || val300>80){
 					MessageBox.Show("Numbers must be between 0 and 80 mV.");
+					return;
+				}
+				if(val0==val300){
+					MessageBox.Show("The 0 and 300 mmHg points must differ.");
 					return;
 				}
 			}catch{

@@ -97,6 +97,11 @@ namespace SybetraPerfusionMonitor  {
          if (disposing && (components != null)) {
             components.Dispose();
          }
+         // Both are null when a video file was missing.
+         if (disposing && _VideoNoflow != null) {
+            _VideoNoflow.Dispose();
+            _VideoFlow.Dispose();
+         }
          base.Dispose(disposing);
       }
 

@@ -51,10 +51,11 @@ namespace SybetraPerfusionMonitor {
         }
 
         /// <summary>
-        /// The close request is always cancelled, so the window and its graphs are never disposed.
-        /// It only minimizes.
+        /// A user's close request is cancelled, so the window and its graphs are kept. It only
+        /// minimizes. Any other close (application exit, logoff, shutdown) goes through.
         /// </summary>
         private void FormGraphs_FormClosing(object sender, FormClosingEventArgs e) {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             e.Cancel = true;
             this.WindowState = FormWindowState.Minimized;
         }

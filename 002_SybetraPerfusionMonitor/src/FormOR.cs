@@ -400,23 +400,23 @@ namespace SybetraPerfusionMonitor
 							_SerialPort=new SerialPort(ChannelAssignments.ListChannelsPumps[i].ChassisName);
 							_SerialPort.NewLine="\r\n";
 							try {
-								// If the open fails, only a message is shown and the WriteLine
-								// calls below then throw.
+								// If the open fails, only a message is shown and the startup
+								// sequence is skipped; the pumps get no commands.
 								_SerialPort.Open();
+								// Startup sequence: both pump speeds are set to zero and the "I"
+								// command is sent to each pump.
+								_SerialPort.WriteLine("@1");
+								_SerialPort.WriteLine("1~1");
+								_SerialPort.WriteLine("0J");
+								_SerialPort.WriteLine("0L");
+								_SerialPort.WriteLine("1S000000");
+								_SerialPort.WriteLine("2S000000");
+								_SerialPort.WriteLine("1I");
+								_SerialPort.WriteLine("2I");
 							}
 							catch(Exception ex) {
 								MessageBox.Show(ex.Message);
 							}
-							// Startup sequence: both pump speeds are set to zero and the "I"
-							// command is sent to each pump.
-							_SerialPort.WriteLine("@1");
-							_SerialPort.WriteLine("1~1");
-							_SerialPort.WriteLine("0J");
-							_SerialPort.WriteLine("0L");
-							_SerialPort.WriteLine("1S000000");
-							_SerialPort.WriteLine("2S000000");
-							_SerialPort.WriteLine("1I");
-							_SerialPort.WriteLine("2I");
 						}
 					}
 					else{
@@ -522,9 +522,10 @@ namespace SybetraPerfusionMonitor
 				//We've recorded all the channels, we can plot them outside the thread.
 			}
 			catch(DaqException ex) {
+				// Any DAQ error stops the timer, before the message box lets further ticks run, and
+				// closes the log file, the tasks and the serial port.
+				timer1.Stop();
 				MessageBox.Show(ex.Message);
-				// Any DAQ error closes the log file, the tasks and the serial port. Later ticks
-				// then reach a null reader.
 				Cleanup(true);
 			}
 		}
@@ -565,6 +566,7 @@ namespace SybetraPerfusionMonitor
 				ShowDataInUI(false);
 			}
 			catch(DaqException ex) {
+				timer1.Stop();
 				MessageBox.Show(ex.Message);
 				Cleanup(true);
 			}
@@ -732,8 +734,10 @@ namespace SybetraPerfusionMonitor
 			if(FormStartup.ShowElapsedFlow) {
 				numbers+=","+_VolumeElapsed.ToString("f1");
 			}
-			//write data
-			_StreamWriter.WriteLine(numbers);
+			//write data; a DAQ error has closed the log
+			if(_StreamWriter!=null) {
+				_StreamWriter.WriteLine(numbers);
+			}
 		}
 
 		private void gph_LegendsChanged(object sender,EventArgs e) {
@@ -855,6 +859,10 @@ namespace SybetraPerfusionMonitor
 			textRPM2.Text=rpm2.ToString("f2");
 			if(ChannelAssignments.IsModulePresent(EnumChannelTypes.PumpsOut)) {
 				if(ChannelAssignments.ListChannelsPumps[0].ChassisName.StartsWith("COM")) {
+					// Nothing is sent when the port did not open, or was closed after a DAQ error.
+					if(_SerialPort==null || !_SerialPort.IsOpen) {
+						return;
+					}
 					// Speed goes out as hundredths of an RPM, six digits padded with zeros.
 					// Example: 12.345 RPM is sent as "1S001234"; the int cast truncates the rest.
 					string textRPM1Silent=((int)(rpm1*100)).ToString("d6");
@@ -891,8 +899,10 @@ namespace SybetraPerfusionMonitor
 						listPumps[2]=0;
 					}
 					// One sample holds a value for every pump channel, in the order the channels
-					// were created in InitializeChannels.
-					_WriterOutPumps.WriteSingleSample(true,listPumps);
+					// were created in InitializeChannels. After a DAQ error the writer is gone.
+					if(_WriterOutPumps!=null) {
+						_WriterOutPumps.WriteSingleSample(true,listPumps);
+					}
 				}
 			}
 		}
@@ -1200,6 +1210,7 @@ namespace SybetraPerfusionMonitor
 				// neither has side effects.
 				if(_StreamWriter!=null & disposing) {
 					_StreamWriter.Dispose();
+					_StreamWriter=null;
 				}
 			}
 			catch { }//no consequence

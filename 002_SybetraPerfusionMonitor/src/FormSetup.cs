@@ -99,6 +99,7 @@ namespace SybetraPerfusionMonitor {
 			FormPronounceTime form=new FormPronounceTime();
 			form.DateTimePronouncement=DateTimePronouncement;
 			form.ShowDialog();
+			form.Dispose();//DialogResult and DateTimePronouncement stay readable
 			// Cancelling the pronouncement dialog keeps the previous time.
 			if(form.DialogResult!=DialogResult.OK) {
 				return;

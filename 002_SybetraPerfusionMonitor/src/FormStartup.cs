@@ -670,10 +670,11 @@ namespace SybetraPerfusionMonitor {
       ODGridCell cell;
       for(int i=0;i<ChannelAssignments.ListChannelAssignments.Count;i++) {
         row=new ODGridRow();
-        // A grey spacer row with Tag -1 is added before each new module. The module columns are
-        // filled only on the first channel of that module, so channels of one module must be
-        // listed next to each other.
-        if(i==0 || ChannelAssignments.ListChannelAssignments[i-1].ModuleName != ChannelAssignments.ListChannelAssignments[i].ModuleName) {
+        // A grey spacer row with Tag -1 is added before each new module (a new module name or
+        // chassis). The module columns are filled only on the first channel of that module, so
+        // channels of one module must be listed next to each other.
+        if(i==0 || ChannelAssignments.ListChannelAssignments[i-1].ModuleName != ChannelAssignments.ListChannelAssignments[i].ModuleName
+          || ChannelAssignments.ListChannelAssignments[i-1].ChassisName != ChannelAssignments.ListChannelAssignments[i].ChassisName) {
           //spacer row
           row.Cells.Add("");
           row.Cells.Add("");
@@ -690,7 +691,8 @@ namespace SybetraPerfusionMonitor {
           row.Tag=-1;
           row=new ODGridRow();
         }
-        if(i==0 || ChannelAssignments.ListChannelAssignments[i-1].ModuleName!=ChannelAssignments.ListChannelAssignments[i].ModuleName) {
+        if(i==0 || ChannelAssignments.ListChannelAssignments[i-1].ModuleName!=ChannelAssignments.ListChannelAssignments[i].ModuleName
+          || ChannelAssignments.ListChannelAssignments[i-1].ChassisName!=ChannelAssignments.ListChannelAssignments[i].ChassisName) {
           row.Cells.Add(ChannelAssignments.ListChannelAssignments[i].ChassisName);
           row.Cells.Add(ChannelAssignments.ListChannelAssignments[i].ModuleName);
           row.Cells.Add(ChannelAssignments.ListChannelAssignments[i].ModuleModel);

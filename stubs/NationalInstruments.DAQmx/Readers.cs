@@ -15,11 +15,11 @@ namespace NationalInstruments.DAQmx {
 		///<summary>When true and the caller has a SynchronizationContext (a UI thread), the callback is posted to it and so runs later from the message loop, never inside the caller. Otherwise the callback runs at once on the caller's thread.</summary>
 		public bool SynchronizeCallbacks { get; set; }
 
-		///<summary>Reads one sample of every channel now; EndReadSingleSample returns it, or throws the read's DaqException.</summary>
+		///<summary>Reads one sample of every channel now; EndReadSingleSample returns it, or throws the read's DaqException (a disposed task, or a module no longer in the simulation file).</summary>
 		public IAsyncResult BeginReadSingleSample(AsyncCallback callback,object state) {
 			ReadAsyncResult result=new ReadAsyncResult(state);
 			try {
-				_Stream.Task.CheckNotDisposed();
+				_Stream.Task.Control(TaskAction.Verify);
 				result.Values=Simulation.GetReadings(_Stream.Task.AIChannels.PhysicalNames);
 			}
 			catch(DaqException ex) {

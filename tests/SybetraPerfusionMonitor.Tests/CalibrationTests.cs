@@ -53,13 +53,18 @@ namespace SybetraPerfusionMonitor.Tests {
 					ClickClosingMessages(form,"butOK");
 					SetText(form,"text0","1");
 					ClickClosingMessages(form,"butSave");
+					SetText(form,"text0","50");//equal to the 300 mmHg point
+					SetText(form,"text300","50");
+					ClickClosingMessages(form,"butOK");
+					ClickClosingMessages(form,"butSave");
 					isOpen=form.DialogResult==DialogResult.None;
 					ProgramHarness.Click(form,"butCancel");
 				});
 				Assert.Equal("50",text300);
 				Assert.True(isOpen);
 				Assert.Equal(new[] {"Pressure needs to be at 300 before calibrating.","Numbers must be between 0 and 80 mV.","Incorrect number format",
-					"Not able to find this row in the config file: 'PressureCalibrate300='."},ProgramHarness.ListMessages);
+					"Not able to find this row in the config file: 'PressureCalibrate300='.","The 0 and 300 mmHg points must differ.",
+					"The 0 and 300 mmHg points must differ."},ProgramHarness.ListMessages);
 				Assert.Equal(0,FormCalibratePress.PressureCalibrate0);
 				Assert.Equal(50,FormCalibratePress.PressureCalibrate300);
 				Assert.Contains("PressureCalibrate0=0",File.ReadAllLines(FormStartup.PathConfigFile));

@@ -19,10 +19,11 @@ namespace SybetraPerfusionMonitor.Tests {
 		[Fact]
 		public void CtrlReservoir_BugDrag_SetsSetpointMain() {
 			CtrlReservoir reservoir=new CtrlReservoir();//MaxLevel 6
+			Slider slider=reservoir.Controls.OfType<Slider>().Single();
+			Assert.Equal(reservoir.SetpointMain,slider.ValueBug);//the default 4 is shown
 			reservoir.SetpointMain=4;
 			int countCommitted=0;
 			reservoir.BugChangeCommitted+=(sender,e) => countCommitted++;
-			Slider slider=reservoir.Controls.OfType<Slider>().Single();
 			// Its scale runs from Height-9 (0) up to 8 (MaxLevel), as the setup gear is hidden.
 			Func<double,int> yOf=value => (int)Math.Round(slider.Height-9-value*(slider.Height-17)/reservoir.MaxLevel);
 			CallProtected(slider,typeof(Slider),"OnMouseDown",Mouse(yOf(4)));
@@ -31,6 +32,20 @@ namespace SybetraPerfusionMonitor.Tests {
 			Assert.Equal(1,countCommitted);
 			Assert.Equal(5,reservoir.SetpointMain,1);
 			Assert.Equal(slider.ValueBug,reservoir.SetpointMain);
+		}
+
+		///<summary>The user's close only minimizes; an application exit or shutdown closes it.</summary>
+		[Fact]
+		public void FormGraphs_UserCloseMinimizes_ExitCloses() {
+			using(FormGraphs form=new FormGraphs()) {
+				FormClosingEventArgs eUser=new FormClosingEventArgs(CloseReason.UserClosing,false);
+				CallProtected(form,typeof(FormGraphs),"FormGraphs_FormClosing",form,eUser);
+				Assert.True(eUser.Cancel);
+				Assert.Equal(FormWindowState.Minimized,form.WindowState);
+				FormClosingEventArgs eExit=new FormClosingEventArgs(CloseReason.ApplicationExitCall,false);
+				CallProtected(form,typeof(FormGraphs),"FormGraphs_FormClosing",form,eExit);
+				Assert.False(eExit.Cancel);
+			}
 		}
 
 		[Fact]

@@ -87,6 +87,17 @@ namespace SybetraPerfusionMonitor.Tests {
 			Assert.Contains("1S035294|1H|2S000000|2I|",text);
 		}
 
+		///<summary>No pump on COM3 here: the port does not open, which is shown once, and the program runs on without sending.</summary>
+		[Fact]
+		public void SerialPumpMissing_MessageShown_ProgramRunsOn() {
+			string config=ProgramHarness.SampleConfig("1, 4, NI 9263,","COM3, 4, NI 9263,");
+			using(ProgramHarness harness=new ProgramHarness(config,"COM3Mod4=NI 9263\n")) {
+				Assert.Single(ProgramHarness.ListMessages);
+				SetSliders(harness,1,40);
+				Assert.Equal(new[] {"164.71","188.24","0.467","0.533"},PumpTexts(harness));
+			}
+		}
+
 		private static void SetSliders(ProgramHarness harness,double flow,double conc) {
 			harness.Tick();
 			harness.Get<Slider>("sliderFlow").ValueSlider=flow;

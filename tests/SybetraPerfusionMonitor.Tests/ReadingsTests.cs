@@ -24,6 +24,21 @@ namespace SybetraPerfusionMonitor.Tests {
 			}
 		}
 
+		///<summary>A module taken out (its line gone from the simulation file) fails the read: one message, the timer stops, and the released tasks, writer and log are not used again.</summary>
+		[Fact]
+		public void ReadError_StopsTimer_LaterStopAndFlowCommitDoNotThrow() {
+			using(ProgramHarness harness=new ProgramHarness(simulation:Simulation+"cDAQ1Mod4=NI 9263\n")) {
+				harness.Tick();
+				ProgramHarness.Simulate(Simulation.Replace("cDAQ1Mod2=NI 9237\n","")+"cDAQ1Mod4=NI 9263\n");
+				ProgramHarness.RunClosingMessages(() => harness.Tick());
+				Assert.Single(ProgramHarness.ListMessages);
+				Assert.False(harness.Get<System.Windows.Forms.Timer>("timer1").Enabled);
+				ProgramHarness.Click(harness.FormOR,"butStop");
+				ProgramHarness.Set(harness.FormOR,"_TimeLastSave",DateTime.Now.AddMinutes(-2));
+				ProgramHarness.Call(harness.FormOR,"sliderFlow_SliderChangeCommitted",null,EventArgs.Empty);
+			}
+		}
+
 		[Fact]
 		public void SaveToFile_TemperatureWithoutSamples_KeepsColumnUnderHeader() {
 			using(ProgramHarness harness=new ProgramHarness(simulation:Simulation)) {

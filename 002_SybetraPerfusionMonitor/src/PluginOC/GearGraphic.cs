@@ -24,6 +24,9 @@ namespace PluginOC
             g.DrawLine(Pens.Gray, x + 12, y + 10, x + 17, y + 10);
             g.DrawPath(penOutline, pathInner);
             g.DrawPath(penOutline, pathOuter);
+            pathInner.Dispose();
+            pathOuter.Dispose();
+            pathFull.Dispose();
         }
 
         private static GraphicsPath GetPathOuter(float x, float y)
