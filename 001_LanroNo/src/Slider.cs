@@ -530,7 +530,9 @@ namespace LanroNo {
 			}
 			//setup gear
 			if(showSetupArea) {
-				g.DrawImage(LanroNo.Properties.Resources.gear2,_xbar+2,Height-16);
+				using(Bitmap gear=LanroNo.Properties.Resources.gear2) {
+					g.DrawImage(gear,_xbar+2,Height-16);
+				}
 			}
 			pen.Dispose();
 			brushTick.Dispose();
