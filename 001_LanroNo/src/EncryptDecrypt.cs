@@ -26,14 +26,14 @@ namespace LanroNo
 
             cs.Write(clearBytes, 0, clearBytes.Length);
             cs.FlushFinalBlock();
-            byte[] newClearBytes = new byte[ms.Length];
+            byte[] encryptedBytes = new byte[ms.Length];
             ms.Position = 0;
-            ms.Read(newClearBytes, 0, (int)ms.Length);
+            ms.Read(encryptedBytes, 0, (int)ms.Length);
             cs.Dispose();
             ms.Dispose();
 
             if (aes != null) aes.Clear();
-            return Convert.ToBase64String(newClearBytes);
+            return Convert.ToBase64String(encryptedBytes);
         }
 
         public static string Decrypt(string inputText, string key)

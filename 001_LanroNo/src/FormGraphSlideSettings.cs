@@ -40,20 +40,20 @@ namespace LanroNo
         /// Fields are copied into controls here rather than in the constructor, so values the
         /// caller sets after construction are still shown.
         /// </summary>
-        private void FormGraphSettings_Load(object sender, EventArgs e)
+        private void FormGraphSlideSettings_Load(object sender, EventArgs e)
         {
             // Only the Hours, Minutes and Seconds components are loaded, to match spinners capped
             // at 23, 59 and 59. A span of 1 day 2 h 0 m 5 s loads as 2, 0, 5. A component outside
             // a spinner's range, such as a negative one, makes the Value setter throw.
-            this.numLegendXSpanH.Value = (decimal)this.LegendXSpan.Hours;
-            this.numLegendXSpanM.Value = (decimal)this.LegendXSpan.Minutes;
-            this.numLegendXSpanS.Value = (decimal)this.LegendXSpan.Seconds;
-            this.numLegendXMajorTickH.Value = (decimal)this.LegendXMajorTick.Hours;
-            this.numLegendXMajorTickM.Value = (decimal)this.LegendXMajorTick.Minutes;
-            this.numLegendXMajorTickS.Value = (decimal)this.LegendXMajorTick.Seconds;
-            this.numLegendXMinorTickH.Value = (decimal)this.LegendXMinorTick.Hours;
-            this.numLegendXMinorTickM.Value = (decimal)this.LegendXMinorTick.Minutes;
-            this.numLegendXMinorTickS.Value = (decimal)this.LegendXMinorTick.Seconds;
+            this.numLegendXSpanH.Value = this.LegendXSpan.Hours;
+            this.numLegendXSpanM.Value = this.LegendXSpan.Minutes;
+            this.numLegendXSpanS.Value = this.LegendXSpan.Seconds;
+            this.numLegendXMajorTickH.Value = this.LegendXMajorTick.Hours;
+            this.numLegendXMajorTickM.Value = this.LegendXMajorTick.Minutes;
+            this.numLegendXMajorTickS.Value = this.LegendXMajorTick.Seconds;
+            this.numLegendXMinorTickH.Value = this.LegendXMinorTick.Hours;
+            this.numLegendXMinorTickM.Value = this.LegendXMinorTick.Minutes;
+            this.numLegendXMinorTickS.Value = this.LegendXMinorTick.Seconds;
             this.checkLegendXShowElapsed.Checked = this.LegendXShowElapsed;
             this.checkLegendXAutoscales.Checked = this.LegendXAutoscales;
 
@@ -810,7 +810,7 @@ namespace LanroNo
             this.Name = "FormGraphSlideSettings";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Graph Slide Settings";
-            this.Load += new System.EventHandler(this.FormGraphSettings_Load);
+            this.Load += new System.EventHandler(this.FormGraphSlideSettings_Load);
             ((System.ComponentModel.ISupportInitialize)(this.numLegendXSpanH)).EndInit();
             this.groupBox1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.numLegendXSpanS)).EndInit();

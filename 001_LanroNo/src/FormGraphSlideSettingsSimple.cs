@@ -51,7 +51,7 @@ namespace LanroNo {
 		/// reject an alert of 300 before the bounds change. The range also takes in an alert set
 		/// outside the scale (by the pressure setup, or a scale changed later).
 		/// </summary>
-		private void FormGraphSettings_Load(object sender,EventArgs e){
+		private void FormGraphSlideSettingsSimple_Load(object sender,EventArgs e){
 			if(AlertsEnabled) {
 				// DecimalPlaces is set first so the loaded values display at the slider's
 				// precision.
@@ -398,7 +398,7 @@ namespace LanroNo {
 			this.Name = "FormGraphSlideSettingsSimple";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
 			this.Text = "Graph Slide Settings";
-			this.Load += new System.EventHandler(this.FormGraphSettings_Load);
+			this.Load += new System.EventHandler(this.FormGraphSlideSettingsSimple_Load);
 			this.groupBox5.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.numAlertLow)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.numAlertHigh)).EndInit();

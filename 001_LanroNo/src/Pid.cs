@@ -30,19 +30,19 @@ namespace LanroNo {
 		///<summary>Returns the Pid Control Variable.  Make sure you enter the appropriate current context setPoint and processVariable.</summary>
 		public double ComputeControlVariable(double setPoint,double processVariable){
 			DateTime dtDateTimeNow=DateTime.Now;
-			double pIdErr=setPoint-processVariable;				// Calculate the requested error
+			double err=setPoint-processVariable;				// Calculate the requested error
 			if(_ListRecentErr==null){
 				_ListRecentErr=new List<GraphPoint>();
 			}
-			_ListRecentErr.Add(new GraphPoint(	dtDateTimeNow,pIdErr));
+			_ListRecentErr.Add(new GraphPoint(	dtDateTimeNow,err));
 			// Only the newest point that is at least _SecondsDeriv old is used by the derivative
 			// term, so the points before it are dropped.
 			while(_ListRecentErr.Count>1 && _ListRecentErr[1].TimePoint<=dtDateTimeNow.AddSeconds(-_SecondsDeriv)) {
 				_ListRecentErr.RemoveAt(0);
 			}
-			errsum=pIdErr+errsum;					// Sum the error term for integral
+			errsum=err+errsum;					// Sum the error term for integral
 
-			double cvProp=p*pIdErr;								// Calculate the proportional term
+			double cvProp=p*err;								// Calculate the proportional term
 			double cvInteg=i*errsum;							// Calculate the integral state with appropriate anti-windup
 			// The field keeps the value from before clamping, so GetCvInteg can differ from the
 			// integral part of the returned cv.
@@ -50,16 +50,14 @@ namespace LanroNo {
 			double cvDeriv=0;								//deriv holds the derivative term
 			//Calculate the derivative term
 			if(d>0) {
-				// Inside this loop i is the list index and hides the integral gain field. After
-				// the loop i is the gain again.
-				for(int i=_ListRecentErr.Count-1;i>=0;i--) {
-					if(_ListRecentErr[i].TimePoint>dtDateTimeNow.AddSeconds(-_SecondsDeriv))//If this time point is too recent to consider,
+				for(int index=_ListRecentErr.Count-1;index>=0;index--) {
+					if(_ListRecentErr[index].TimePoint>dtDateTimeNow.AddSeconds(-_SecondsDeriv))//If this time point is too recent to consider,
 						continue;																															//then go to the next point (older one)
 					// This uses the newest error that is at least _SecondsDeriv old. If there is
 					// none yet, or the error is unchanged, cvDeriv stays 0. Example: d=1, error 2
 					// now and 5 six seconds ago gives 1*(2-5)/6000*1000 = -0.5.
-					if((pIdErr-_ListRecentErr[i].Yval)!=0 && (dtDateTimeNow-_ListRecentErr[i].TimePoint).TotalMilliseconds!=0) {											//found an old enough point to consider (the first one in the loop)
-						cvDeriv=d*((pIdErr-_ListRecentErr[i].Yval)/((dtDateTimeNow-_ListRecentErr[i].TimePoint).TotalMilliseconds)*1000);
+					if((err-_ListRecentErr[index].Yval)!=0 && (dtDateTimeNow-_ListRecentErr[index].TimePoint).TotalMilliseconds!=0) {											//found an old enough point to consider (the first one in the loop)
+						cvDeriv=d*((err-_ListRecentErr[index].Yval)/((dtDateTimeNow-_ListRecentErr[index].TimePoint).TotalMilliseconds)*1000);
 					}
 					break;
 				}
@@ -87,9 +85,9 @@ namespace LanroNo {
 			}
 			cv=cvProp+cvInteg+cvDeriv;                 // recompute mV
 			timeOld=dtDateTimeNow;                       // save t for later
-			olderr=pIdErr;                           // and err, too
+			olderr=err;                           // and err, too
 			return cv;                      // send mV to amplifier
-		}//end ComuteControlVariable
+		}//end ComputeControlVariable
 
 		public double GetCvInteg() {
 			return cvInteg;
@@ -111,10 +109,10 @@ namespace LanroNo {
 			}
 			DateTime dtDateTimeNow=DateTime.Now;
 
-			double pIdErr=setPoint-processVariable;				// Calculate the requested error
-			errsum=pIdErr+errsum;					// Sum the error term for integral
+			double err=setPoint-processVariable;				// Calculate the requested error
+			errsum=err+errsum;					// Sum the error term for integral
 
-			double cvProp=p*pIdErr;								// Calculate the proportional term
+			double cvProp=p*err;								// Calculate the proportional term
 			double cvInteg=i*errsum;							// Calculate the integral state with appropriate anti-windup
 			double cvDeriv=0;								//deriv holds the derivative term
 			//Calculate the derivative term.  Skip it.
