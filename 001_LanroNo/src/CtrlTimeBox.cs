@@ -70,9 +70,7 @@ namespace LanroNo {
         protected override void OnPaint(PaintEventArgs e) {
             base.OnPaint(e);
             Graphics g = e.Graphics;
-            Pen penText = new Pen(this.ForeColor);
             SolidBrush brushText = new SolidBrush(this.ForeColor);
-            SolidBrush brushBack = new SolidBrush(this.BackColor);
 
             Font fontSmall=new Font(Font.Name,10);
             g.DrawString("Current",fontSmall,brushText,7,42);
@@ -98,9 +96,7 @@ namespace LanroNo {
             }
             Font fontPP=new Font(FontFamily.GenericSansSerif,20);
             g.DrawString(_StrTimePP,fontPP,brushText,140,60);
-            penText.Dispose();
             brushText.Dispose();
-            brushBack.Dispose();
             fontLarge.Dispose();
             fontMed.Dispose();
             fontPP.Dispose();

@@ -12,17 +12,17 @@ namespace LanroNo {
         /// dialog. TimeSpan.Hours leaves out whole days, so a 25-hour span loads as 1 hour.
         /// </summary>
         private void FormGraphSettings_Load(object sender, EventArgs e) {
-            numLegendXSpanH.Value=(decimal)LegendXSpan.Hours;
-            numLegendXSpanM.Value=(decimal)LegendXSpan.Minutes;
-            numLegendXSpanS.Value=(decimal)LegendXSpan.Seconds;
+            numLegendXSpanH.Value=LegendXSpan.Hours;
+            numLegendXSpanM.Value=LegendXSpan.Minutes;
+            numLegendXSpanS.Value=LegendXSpan.Seconds;
 
-            numLegendXMajorTickH.Value=(decimal)LegendXMajorTick.Hours;
-            numLegendXMajorTickM.Value=(decimal)LegendXMajorTick.Minutes;
-            numLegendXMajorTickS.Value=(decimal)LegendXMajorTick.Seconds;
+            numLegendXMajorTickH.Value=LegendXMajorTick.Hours;
+            numLegendXMajorTickM.Value=LegendXMajorTick.Minutes;
+            numLegendXMajorTickS.Value=LegendXMajorTick.Seconds;
 
-            numLegendXMinorTickH.Value=(decimal)LegendXMinorTick.Hours;
-            numLegendXMinorTickM.Value=(decimal)LegendXMinorTick.Minutes;
-            numLegendXMinorTickS.Value=(decimal)LegendXMinorTick.Seconds;
+            numLegendXMinorTickH.Value=LegendXMinorTick.Hours;
+            numLegendXMinorTickM.Value=LegendXMinorTick.Minutes;
+            numLegendXMinorTickS.Value=LegendXMinorTick.Seconds;
 
             checkLegendXShowElapsed.Checked=LegendXShowElapsed;
             checkLegendXAutoscales.Checked=LegendXAutoscales;

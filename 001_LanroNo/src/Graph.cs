@@ -8,7 +8,7 @@ using System.Drawing.Imaging;
 namespace LanroNo{
 	public partial class Graph:Control {
 		private Color colorBackGraph=Color.Black;
-		private double legendYMinimum=00;
+		private double legendYMinimum=0;
 		private double legendYMaximum=100;
 		private double legendYMajorTick=10;
 		private double legendYMinorTick=5;
@@ -321,8 +321,7 @@ namespace LanroNo{
 			for(int p=0;p<_listPlots.Count;p++) {
 				// A lone point is drawn at the left edge whatever its time, as a 2x2 dot.
 				if(_listPlots[p].PointList.Count==1) {//just draw a single point
-					TimeSpan timeSpanThisLine=TimeSpan.Zero;
-					float xPos=_rectGraphArea.Left+(float)(timeSpanThisLine.TotalSeconds*_pixelsPerOneSecX);
+					float xPos=_rectGraphArea.Left;
 					float yPos=_rectGraphArea.Bottom-(float)((_listPlots[p].PointList[0].Yval-legendYMinimum)*_oneY);
 					g.FillEllipse(_listPlots[p].Brush_,xPos,yPos,2,2);
 				}
@@ -504,7 +503,7 @@ namespace LanroNo{
 			}
 			else{
 				// Pixels per Y unit. 172 px over 0..100 gives 1.72.
-				_oneY=(double)_rectGraphArea.Height/diff;
+				_oneY=_rectGraphArea.Height/diff;
 			}
 
 			//how much of the graph for one X unit------------------------------
@@ -513,7 +512,7 @@ namespace LanroNo{
 			}
 			else{
 				// Pixels per second before autoscaling. 266 px over 5 min gives about 0.887 px/s.
-				_pixelsPerOneSecX=(double)_rectGraphArea.Width/legendXSpan.TotalSeconds;
+				_pixelsPerOneSecX=_rectGraphArea.Width/legendXSpan.TotalSeconds;
 			}
 			_legendXMajorTickScaled=legendXMajorTick;
 			_legendXMinorTickScaled=legendXMinorTick;
@@ -543,7 +542,7 @@ namespace LanroNo{
 						_timeOrigin=_listPlots[PlotToUseForSpan].PointList[0].TimePoint;
 						// Squeezes the whole data range into the width, with the origin at the
 						// first point.
-						_pixelsPerOneSecX=(double)_rectGraphArea.Width/totalRange.TotalSeconds;
+						_pixelsPerOneSecX=_rectGraphArea.Width/totalRange.TotalSeconds;
 						//major tick rescaled
 						double divVal=legendXSpan.TotalSeconds/legendXMajorTick.TotalSeconds;//how many major ticks will fit?
 						double secPerMajorTick=totalRange.TotalSeconds/divVal;//how many seconds per tick for full range

@@ -5,7 +5,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Text.RegularExpressions;
 
 namespace LanroNo {
 	/// <summary>
@@ -449,7 +448,7 @@ namespace LanroNo {
 				while(curVal<=rangeMaximum){
 					float yTick;
 					if(originIsTop){
-						yTick=(float)_paddingTop+(float)curValFromZero*_oneInterval;
+						yTick=_paddingTop+(float)curValFromZero*_oneInterval;
 					}
 					else{
 						yTick=Height-_paddingBot-(float)curValFromZero*_oneInterval;
@@ -471,7 +470,7 @@ namespace LanroNo {
 				while(curValFromZero<=rangeMaximum-rangeMinimum){
 					float yTick;
 					if(originIsTop) {
-						yTick=(float)_paddingTop+(float)curValFromZero*_oneInterval;
+						yTick=_paddingTop+(float)curValFromZero*_oneInterval;
 					}else {
 						yTick=Height-_paddingBot-(float)curValFromZero*_oneInterval;
 					}
@@ -500,7 +499,7 @@ namespace LanroNo {
 			g.DrawPath(Pens.DimGray,path2);
 			float stringHeight=g.MeasureString(valueSlider.ToString(),Font).Height;
 			float sliderY=GetSliderY()+1-stringHeight/2;
-			g.DrawString(valueSlider.ToString("f"+decimalPlaces.ToString()),Font,Brushes.Black,_xbar+5,GetSliderY()+1-stringHeight/2);
+			g.DrawString(valueSlider.ToString("f"+decimalPlaces.ToString()),Font,Brushes.Black,_xbar+5,sliderY);
 			//slider grab
 			if(interactionMode==SliderInteractionMode.Drag
 				|| interactionMode==SliderInteractionMode.Automation) {
@@ -776,7 +775,7 @@ namespace LanroNo {
 				// A press and release at the same Y, with any X movement, counts as a click on the
 				// slider. It opens the inline edit box over the value with the caret at the end.
 				// The commit event still fires.
-				if(Math.Abs(e.Y-_mouseDownPos.Y)==0) {
+				if(e.Y==_mouseDownPos.Y) {
 					numEdit.Location=new Point(_xbar+7,(int)GetSliderY()-6);
 					numEdit.Size=new Size(Width-14,13);
 					numEdit.Text=valueSlider.ToString("f"+decimalPlaces.ToString());
@@ -807,7 +806,6 @@ namespace LanroNo {
 				Invalidate();
 				return;
 			}
-			string allowedChars=System.Text.RegularExpressions.Regex.Replace(numEdit.Text,@"[^\d\.]","");
 			try {
 				// Text that does not parse leaves valueSlider unchanged. A typed value is kept in
 				// range by the setter and committed like a drag.
@@ -849,7 +847,7 @@ namespace LanroNo {
 				return 0;
 			}
 			if(originIsTop) {
-				return rangeMinimum+(y-8)/_oneInterval;
+				return rangeMinimum+(y-_paddingTop)/_oneInterval;
 			}
 			return rangeMinimum+(Height-_paddingBot-y)/_oneInterval;
 		}
