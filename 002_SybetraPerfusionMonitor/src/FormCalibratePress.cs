@@ -15,7 +15,7 @@ namespace SybetraPerfusionMonitor  {
 		/// <summary>
 		/// Readings are in volts; every display multiplies by 1000 to show mV.
 		/// </summary>
-		public double[] MvRawPressure;//index 0 is first channel.
+		public double[] VoltsRawPressure;//index 0 is first channel.
 		/// <summary>
 		/// Static so that the conversions below use the same calibration everywhere in the program.
 		/// </summary>
@@ -73,20 +73,20 @@ namespace SybetraPerfusionMonitor  {
 		}
 
 		private void timer1_Tick(object sender,EventArgs e){
-			textRawMv.Text=(MvRawPressure[0]*1000).ToString("f2");
+			textRawMv.Text=(VoltsRawPressure[0]*1000).ToString("f2");
 		}
 
 		private void butZero_Click(object sender,EventArgs e){
-			text0.Text=(MvRawPressure[0]*1000).ToString("f2");
+			text0.Text=(VoltsRawPressure[0]*1000).ToString("f2");
 		}
 
 		private void butCalibrate_Click(object sender,EventArgs e){
 			// 0.005 V is 5 mV. A lower reading is taken to mean no pressure has been applied.
-			if(MvRawPressure[0]<0.005){
+			if(VoltsRawPressure[0]<0.005){
 				MessageBox.Show("Pressure needs to be at 300 before calibrating.");
 				return;
 			}
-			text300.Text=(MvRawPressure[0]*1000).ToString("f2");
+			text300.Text=(VoltsRawPressure[0]*1000).ToString("f2");
 		}
 
 		private void butSave_Click(object sender,EventArgs e){

@@ -47,7 +47,7 @@ namespace SybetraPerfusionMonitor
 		private List<List<double>> _RecentPointsPress=new List<List<double>>();
 		private List<double> _DataInTemp;
 		private List<double> _DataInPress;
-		private double[] _DataInMvForCalibration;
+		private double[] _DataInVoltsForCalibration;
 
 		private FormGraphicalEyeCandy formGraphicalEyeCandy;
 
@@ -109,7 +109,7 @@ namespace SybetraPerfusionMonitor
 			_AsyncCallbackInputTemps=new AsyncCallback(AsyncCallbackInputTemps_Worker);
 			_DataInTemp=new List<double>();
 			_DataInPress=new List<double>();
-			_DataInMvForCalibration=new double[1];
+			_DataInVoltsForCalibration=new double[1];
 			_RecentPointsTemp=new List<List<double>>();
 			_RecentPointsPress=new List<List<double>>();
 		}
@@ -583,7 +583,7 @@ namespace SybetraPerfusionMonitor
 				if(!isManual) {
 					// The raw value in volts is kept so the calibration dialog can read it; it
 					// holds the same array instance passed in butCalibratePress_Click.
-					_DataInMvForCalibration[0]=_DataInPress[0];
+					_DataInVoltsForCalibration[0]=_DataInPress[0];
 					// Readings come in as volts and are converted to mV and then to mmHg in place.
 					// From here on _DataInPress holds mmHg.
 					double value=FormCalibratePress.ConvertMvToMmhg(_DataInPress[0]*1000);
@@ -662,8 +662,8 @@ namespace SybetraPerfusionMonitor
 			TimeSpan volTimeSpan=now-_DtVolElapsedStart;
 			textVolMinutes.Text=volTimeSpan.ToString(@"h\:mm\:ss");
 			TimeSpan volTimeSpanTemp=now-_DtVolElapsedLastTick;
-			double lMin=sliderFlow.ValueSlider/60.0*1000.0;//convert to mL
-			double mLStep=lMin*volTimeSpanTemp.TotalSeconds;
+			double mLPerSec=sliderFlow.ValueSlider/60.0*1000.0;//convert to mL
+			double mLStep=mLPerSec*volTimeSpanTemp.TotalSeconds;
 			_VolumeElapsed+=mLStep;
 			textVolAccum.Text=_VolumeElapsed.ToString("f1");
 			// Taken after the elapsed time is measured, so the next tick covers only the time
@@ -834,14 +834,14 @@ namespace SybetraPerfusionMonitor
 			// fraction 0.75 gives a total of 133.3, so pump 2 runs at 100 and pump 1 at 33.3.
 			// Delivered flow is then below the slider value.
 			if(percentCpa>=.5){
-				double test1=rpmNeeded*percentCpa;
-				if(test1>FormSetup.RpmMax){
+				double rpmLarger=rpmNeeded*percentCpa;
+				if(rpmLarger>FormSetup.RpmMax){
 					rpmNeeded=FormSetup.RpmMax/percentCpa;
 				}
 			}
 			else {
-				double test1=rpmNeeded*(1-percentCpa);
-				if(test1>FormSetup.RpmMax){
+				double rpmLarger=rpmNeeded*(1-percentCpa);
+				if(rpmLarger>FormSetup.RpmMax){
 					rpmNeeded=FormSetup.RpmMax/(1-percentCpa);
 				}
 			}
@@ -865,8 +865,8 @@ namespace SybetraPerfusionMonitor
 					}
 					// Speed goes out as hundredths of an RPM, six digits padded with zeros.
 					// Example: 12.345 RPM is sent as "1S001234"; the int cast truncates the rest.
-					string textRPM1Silent=((int)(rpm1*100)).ToString("d6");
-					_SerialPort.WriteLine("1S"+textRPM1Silent);
+					string textHundredthsRPM1=((int)(rpm1*100)).ToString("d6");
+					_SerialPort.WriteLine("1S"+textHundredthsRPM1);
 					// A zero speed sends "I" for that pump and any other speed sends "H", the same
 					// commands the startup sequence uses.
 					if(rpm1==0){
@@ -875,8 +875,8 @@ namespace SybetraPerfusionMonitor
 					else{
 						_SerialPort.WriteLine("1H");
 					}
-					string textRPM2Silent=((int)(rpm2*100)).ToString("d6");
-					_SerialPort.WriteLine("2S"+textRPM2Silent);
+					string textHundredthsRPM2=((int)(rpm2*100)).ToString("d6");
+					_SerialPort.WriteLine("2S"+textHundredthsRPM2);
 					if(rpm2==0){
 						_SerialPort.WriteLine("2I");
 					}
@@ -945,7 +945,7 @@ namespace SybetraPerfusionMonitor
 		private void butCalibratePress_Click(object sender,EventArgs e) {
 			FormCalibratePress formCalibratePress=new FormCalibratePress();
 			formCalibratePress.LabelDisplayedPress=gph.labelPressure;
-			formCalibratePress.MvRawPressure=_DataInMvForCalibration;
+			formCalibratePress.VoltsRawPressure=_DataInVoltsForCalibration;
 			formCalibratePress.ShowDialog();
 		}
 
@@ -1047,15 +1047,15 @@ namespace SybetraPerfusionMonitor
 		}
 
 		private void SetDiagramFlow() {
-			bool showGraphicalEyeCandyOld=true;
+			bool isDiagramShown=true;
 			if(formGraphicalEyeCandy==null || formGraphicalEyeCandy.IsDisposed){
-				showGraphicalEyeCandyOld=false;
+				isDiagramShown=false;
 			}
 			bool surfaceChanged=false;
 			// The diagram is redrawn only when a pump's on/off state changes, not on every tick.
 			if(GetFlow()==0){
 				if(Pumps.IsArterialOn){
-					if(showGraphicalEyeCandyOld) {
+					if(isDiagramShown) {
 						formGraphicalEyeCandy.panelVideoNoflow.Visible=true;
 						formGraphicalEyeCandy.panelVideoFlow.Visible=false;
 					}
@@ -1065,7 +1065,7 @@ namespace SybetraPerfusionMonitor
 			}
 			else{
 				if(!Pumps.IsArterialOn) {
-					if(showGraphicalEyeCandyOld) {
+					if(isDiagramShown) {
 						formGraphicalEyeCandy.panelVideoNoflow.Visible=false;
 						formGraphicalEyeCandy.panelVideoFlow.Visible=true;
 					}

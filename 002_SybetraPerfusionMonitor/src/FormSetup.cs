@@ -122,28 +122,28 @@ namespace SybetraPerfusionMonitor {
 		/// rejected entry leaves every setting unchanged and the dialog stays open.
 		/// </summary>
 		private void butOK_Click(object sender,EventArgs e) {
-			double result=0;
+			double rpmMax=0;
 			try{
-				result=double.Parse(textRpmMax.Text);
+				rpmMax=double.Parse(textRpmMax.Text);
 				}
 			catch{
 				MessageBox.Show("Please fix Pump RPM Max.");
 				return;
 			}
 			// The 600 upper limit matches the default RpmMax.
-			if(result<1 || result>600) {
+			if(rpmMax<1 || rpmMax>600) {
 				MessageBox.Show("Pump RPM Max must be between 1 and 600.");
 				return;
 			}
-			double result2=0;
+			double concPercCpa=0;
 			try{
-				result2=double.Parse(textConcPercCpa.Text);
+				concPercCpa=double.Parse(textConcPercCpa.Text);
 				}
 			catch{
 				MessageBox.Show("Please fix Concentrate %CPA.");
 				return;
 			}
-			if(result2<1 || result2>100) {
+			if(concPercCpa<1 || concPercCpa>100) {
 				MessageBox.Show("Concentrate %CPA must be between 1 and 100.");
 				return;
 			}
@@ -173,8 +173,8 @@ namespace SybetraPerfusionMonitor {
 				newFlow=2.3;
 			}
 			PumpShoeFlow=newFlow;
-			RpmMax=result;
-			ConcPercCpa=result2;
+			RpmMax=rpmMax;
+			ConcPercCpa=concPercCpa;
 			ShowGraphicalEyeCandy=checkShowGraphicalEyeCandy.Checked;
 			DialogResult=DialogResult.OK;
 		}
