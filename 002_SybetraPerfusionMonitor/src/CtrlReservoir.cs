@@ -137,15 +137,11 @@ namespace SybetraPerfusionMonitor
             }
 
             g.SmoothingMode = SmoothingMode.HighQuality;
-            SolidBrush waterBrush = new SolidBrush(Color.FromArgb(0x6F, 0xCC, 0xDD));
-            Pen waterPen = new Pen(Color.FromArgb(0x6F, 0xCC, 0xDD));
 
             p.Dispose();
             textBrush.Dispose();
             textBgBrush.Dispose();
             f.Dispose();
-            waterBrush.Dispose();
-            waterPen.Dispose();
         }
 
         protected override void Dispose(bool disposing)

@@ -105,8 +105,7 @@ namespace SybetraPerfusionMonitor {
             using (var gifStream = File.OpenWrite(strImageFilePath)) {
                 using (var gif = new GifEncoder(gifStream)) {
                     // Each frame shows for 0.2 s, so the four-frame loop lasts 0.8 s.
-                    var delay = TimeSpan.FromSeconds(0.2);
-                    gif.FrameDelay = delay;
+                    gif.FrameDelay = TimeSpan.FromSeconds(0.2);
                     gif.AddFrame(bitmap1);
                     gif.AddFrame(bitmap2);
                     gif.AddFrame(bitmap3);
@@ -117,10 +116,6 @@ namespace SybetraPerfusionMonitor {
             bitmap2.Dispose();
             bitmap3.Dispose();
             bitmap4.Dispose();
-            bitmap1 = null;
-            bitmap2 = null;
-            bitmap3 = null;
-            bitmap4 = null;
 
             Image image = null;
 

@@ -134,7 +134,7 @@ namespace SybetraPerfusionMonitor
 			//Header oriented to selected company:
 			labelCompany.Text=FormStartup.CompanyNameTitle;
 			if(FormStartup.CompanyNameTitle.ToLower()=="qualedor") {
-				panelFormMove.Size=new Size(Properties.Resources.Qualedor.Size.Width,Properties.Resources.Qualedor.Size.Height);
+				panelFormMove.Size=Properties.Resources.Qualedor.Size;
 				panelFormMove.BackgroundImage=Properties.Resources.Qualedor;
 				int xOffs=Properties.Resources.Qualedor.Size.Width-Properties.Resources.Logo61h.Width;
 				labelCompany.Left+=xOffs;
@@ -482,8 +482,7 @@ namespace SybetraPerfusionMonitor
 				_DataInPress=new List<double>();
 				for(int i=0;i<ChannelAssignments.ListChannelsPressure.Count;i++) {
 					if(i==0) {
-						double pressAdjustedMv=(FormCalibratePress.ConvertMmhgToMv(gph.slideTestPressure.ValueSlider))/1000;//simulated mv
-						_DataInPress.Add(pressAdjustedMv);
+						_DataInPress.Add(FormCalibratePress.ConvertMmhgToMv(gph.slideTestPressure.ValueSlider)/1000);
 					}
 					else{
 						_DataInPress.Add(0);
@@ -504,7 +503,6 @@ namespace SybetraPerfusionMonitor
 			}
 			try {
 				double[] values=_ReaderInputTemps.EndReadSingleSample(ar);
-				int offset=0;
 				_DataInTemp=new List<double>();
 				if(ChannelAssignments.IsModulePresent(EnumChannelTypes.Temperature)) {
 					for(int i=0;i<ChannelAssignments.ListChannelsTemperature.Count;i++) {
@@ -512,7 +510,6 @@ namespace SybetraPerfusionMonitor
 						// the list order.
 						_DataInTemp.Add(values[i]);
 					}
-					offset+=ChannelAssignments.ListChannelsTemperature.Count;
 				}
 				else {
 					for(int i = 0;i < ChannelAssignments.ListChannelsTemperature.Count;i++) {
@@ -586,8 +583,7 @@ namespace SybetraPerfusionMonitor
 					_DataInVoltsForCalibration[0]=_DataInPress[0];
 					// Readings come in as volts and are converted to mV and then to mmHg in place.
 					// From here on _DataInPress holds mmHg.
-					double value=FormCalibratePress.ConvertMvToMmhg(_DataInPress[0]*1000);
-					_DataInPress[0]=value;
+					_DataInPress[0]=FormCalibratePress.ConvertMvToMmhg(_DataInPress[0]*1000);
 					_RecentPointsPress[0].Add(_DataInPress[0]);
 				}
 			}
@@ -672,7 +668,7 @@ namespace SybetraPerfusionMonitor
 			PumpsMathUIAndSend();
 			// Everything below runs at most once a minute. _TimeLastSave steps forward by exactly
 			// one minute, so the saves stay on a fixed grid and do not drift with tick timing.
-			if((DateTime.Now<_TimeLastSave.AddMinutes(1))) {
+			if(DateTime.Now<_TimeLastSave.AddMinutes(1)) {
 				return;
 			}
 			// Empty minute buffers are skipped so Average() never sees an empty list, which would
@@ -811,8 +807,7 @@ namespace SybetraPerfusionMonitor
 			}
 			//Conc
 			if(FormPumpConc.IsAutomationOn) {
-				double val=GetRampVal(DateTime.Now);
-				sliderConc.ValueSlider=val;
+				sliderConc.ValueSlider=GetRampVal(DateTime.Now);
 			}
 			double rpmNeeded;
 			double percentCpa;
@@ -1107,9 +1102,7 @@ namespace SybetraPerfusionMonitor
 			if(Pumps.IsWithdrawalOn) {
 				DiagramAnimations.SetSelected(EnumDiagramObjType.WithdrawalLine);
 			}
-			if(formGraphicalEyeCandy == null || formGraphicalEyeCandy.IsDisposed) {
-			}
-			else{
+			if(formGraphicalEyeCandy!=null && !formGraphicalEyeCandy.IsDisposed) {
 				formGraphicalEyeCandy.FillDiagram();
 			}
 		}
@@ -1206,61 +1199,59 @@ namespace SybetraPerfusionMonitor
 
 		private void Cleanup(bool disposing) {
 			try {
-				// A single & evaluates both operands; the result is the same as && here because
-				// neither has side effects.
-				if(_StreamWriter!=null & disposing) {
+				if(_StreamWriter!=null && disposing) {
 					_StreamWriter.Dispose();
 					_StreamWriter=null;
 				}
 			}
 			catch { }//no consequence
 			try {
-				if(_FileStream!=null & disposing) {
+				if(_FileStream!=null && disposing) {
 					_FileStream.Dispose();
 				}
 			}
 			catch { }//no consequence
 			try {
-				if(_TaskInputs!=null & disposing) {
+				if(_TaskInputs!=null && disposing) {
 					_TaskInputs.Dispose();
 					_TaskInputs=null;
 				}
 			}
 			catch { }//no consequence
 			try {
-				if(_TaskInputTemps!=null & disposing) {
+				if(_TaskInputTemps!=null && disposing) {
 					_TaskInputTemps.Dispose();
 					_TaskInputTemps=null;
 				}
 			}
 			catch { }//no consequence
 			try {
-				if(_ReaderInputs!=null & disposing) {
+				if(_ReaderInputs!=null && disposing) {
 					_ReaderInputs=null;
 				}
 			}
 			catch { }//no consequence
 			try {
-				if(_ReaderInputTemps!=null & disposing) {
+				if(_ReaderInputTemps!=null && disposing) {
 					_ReaderInputTemps=null;
 				}
 			}
 			catch { }//no consequence
 			try {
-				if(_TaskOutPumps!=null & disposing) {
+				if(_TaskOutPumps!=null && disposing) {
 					_TaskOutPumps.Dispose();
 					_TaskOutPumps=null;
 				}
 			}
 			catch { }//no consequence
 			try {
-				if(_WriterOutPumps!=null & disposing) {
+				if(_WriterOutPumps!=null && disposing) {
 					_WriterOutPumps=null;
 				}
 			}
 			catch { }//no consequence
 			try {
-				if(_SerialPort!=null & disposing) {
+				if(_SerialPort!=null && disposing) {
 					_SerialPort.Close();
 					_SerialPort.Dispose();
 					_SerialPort=null;
